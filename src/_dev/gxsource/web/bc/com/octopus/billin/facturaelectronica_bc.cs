@@ -1,0 +1,585 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Configuration;
+using GeneXus.Utils;
+using GeneXus.Http;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs
+{
+   public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
+   {
+      protected void ZM0180( short GX_JID )
+      {
+         if ( ( GX_JID == 25 ) || ( GX_JID == 0 ) )
+         {
+            Z74DETCodRet = A74DETCodRet;
+            Z75DETTasa = A75DETTasa;
+            Z76DETMntSujetoaRet = A76DETMntSujetoaRet;
+            Z526DETInfoAdicionalRet = A526DETInfoAdicionalRet;
+            Z77DETValRetPerc = A77DETValRetPerc;
+            Z4FEIDDocTipoCFE = A4FEIDDocTipoCFE;
+            Z5FEIDDocSerie = A5FEIDDocSerie;
+            Z6FEIDDocNro = A6FEIDDocNro;
+            Z571FEIDDocNroInterno = A571FEIDDocNroInterno;
+            Z7FEIDDocFchEmis = A7FEIDDocFchEmis;
+            Z572FEIDDocFchValor = A572FEIDDocFchValor;
+            Z8FEIDDocTipoTraslado = A8FEIDDocTipoTraslado;
+            Z520FEIDDOCIndPropiedadType = A520FEIDDOCIndPropiedadType;
+            Z521FEIDDOCTipoDocProp = A521FEIDDOCTipoDocProp;
+            Z522FEIDDOCCodPaisProp = A522FEIDDOCCodPaisProp;
+            Z523FEIDDOCDocProp = A523FEIDDOCDocProp;
+            Z524FEIDDOCDocPropExt = A524FEIDDOCDocPropExt;
+            Z525FEIDDOCRznSocType = A525FEIDDOCRznSocType;
+            Z9FEIDDocPeriodoDesde = A9FEIDDocPeriodoDesde;
+            Z10FEIDDocPeriodoHasta = A10FEIDDocPeriodoHasta;
+            Z11FEIDDocMntBruto = A11FEIDDocMntBruto;
+            Z12FEIDDocFmaPago = A12FEIDDocFmaPago;
+            Z13FEIDDocFchVenc = A13FEIDDocFchVenc;
+            Z311FEIDDocClauVenta = A311FEIDDocClauVenta;
+            Z312FEIDDocModVenta = A312FEIDDocModVenta;
+            Z313FEIDDocViaTransp = A313FEIDDocViaTransp;
+            Z435FEIDDocInfoAdicionalDoc = A435FEIDDocInfoAdicionalDoc;
+            Z516FEIDDOCIndIVAalDiaType = A516FEIDDOCIndIVAalDiaType;
+            Z517FEIDDOCSecProf = A517FEIDDOCSecProf;
+            Z518FEIDDOCIndPagCta3ros = A518FEIDDOCIndPagCta3ros;
+            Z519FEIDDOCIndCobPropia = A519FEIDDOCIndCobPropia;
+            Z14FEEMIRUCEmisor = A14FEEMIRUCEmisor;
+            Z15FEEMIRznSoc = A15FEEMIRznSoc;
+            Z16FEEMINomComercial = A16FEEMINomComercial;
+            Z17FEEMIGiroEmis = A17FEEMIGiroEmis;
+            Z18FEEMITelefono = A18FEEMITelefono;
+            Z19FEEMICorreoEmisor = A19FEEMICorreoEmisor;
+            Z20FEEMIEmiSucursal = A20FEEMIEmiSucursal;
+            Z21FEEMICdgDGISucur = A21FEEMICdgDGISucur;
+            Z22FEEMIDomFiscal = A22FEEMIDomFiscal;
+            Z23FEEMICiudad = A23FEEMICiudad;
+            Z24FEEMIDepartamento = A24FEEMIDepartamento;
+            Z436FEEMIInfoAdicionalEmisor = A436FEEMIInfoAdicionalEmisor;
+            Z25FERECTipoDocRecep = A25FERECTipoDocRecep;
+            Z26FERECCodPaisRecep = A26FERECCodPaisRecep;
+            Z27FERECDocRecep = A27FERECDocRecep;
+            Z28FERECRznSocRecep = A28FERECRznSocRecep;
+            Z29FERECDirRecep = A29FERECDirRecep;
+            Z30FERECCiudadRecep = A30FERECCiudadRecep;
+            Z31FERECDeptoRecep = A31FERECDeptoRecep;
+            Z296FERECPaisRecep = A296FERECPaisRecep;
+            Z32FERECCP = A32FERECCP;
+            Z33FERECInfoAdicional = A33FERECInfoAdicional;
+            Z297FERECLugarDestEnt = A297FERECLugarDestEnt;
+            Z298FERECCompraId = A298FERECCompraId;
+            Z34FETOTTpoMoneda = A34FETOTTpoMoneda;
+            Z35FETOTTpoCambio = A35FETOTTpoCambio;
+            Z36FETOTMntNoGrv = A36FETOTMntNoGrv;
+            Z37FETOTMntExpoyAsim = A37FETOTMntExpoyAsim;
+            Z38FETOTMntImpuestoPerc = A38FETOTMntImpuestoPerc;
+            Z39FETOTMntIVaenSusp = A39FETOTMntIVaenSusp;
+            Z40FETOTMntNetoIvaTasaMin = A40FETOTMntNetoIvaTasaMin;
+            Z41FETOTMntNetoIVATasaBasica = A41FETOTMntNetoIVATasaBasica;
+            Z42FETOTMntNetoIVAOtra = A42FETOTMntNetoIVAOtra;
+            Z43FETOTIVATasaMin = A43FETOTIVATasaMin;
+            Z44FETOTIVATasaBasica = A44FETOTIVATasaBasica;
+            Z45FETOTMntIVATasaMin = A45FETOTMntIVATasaMin;
+            Z46FETOTMntIVATasaBasica = A46FETOTMntIVATasaBasica;
+            Z47FETOTMntIVAOtra = A47FETOTMntIVAOtra;
+            Z48FETOTMntTotal = A48FETOTMntTotal;
+            Z49FETOTMntTotRetenido = A49FETOTMntTotRetenido;
+            Z433FETOTMntTotCredFisc = A433FETOTMntTotCredFisc;
+            Z50FETOTCantLinDet = A50FETOTCantLinDet;
+            Z164TOTRetencPercepsId = A164TOTRetencPercepsId;
+            Z52TOTCodRet = A52TOTCodRet;
+            Z53TOTValRetPerc = A53TOTValRetPerc;
+            Z54FETOTMontoNF = A54FETOTMontoNF;
+            Z55FETOTMntPagar = A55FETOTMntPagar;
+            Z165DETCodItemId = A165DETCodItemId;
+            Z57DETTpoCod = A57DETTpoCod;
+            Z58DETCod = A58DETCod;
+            Z59DETIndFact = A59DETIndFact;
+            Z60DETIndAgenteResp = A60DETIndAgenteResp;
+            Z61DETNomItem = A61DETNomItem;
+            Z62DETDscItem = A62DETDscItem;
+            Z63DETCantidad = A63DETCantidad;
+            Z64DETUniMed = A64DETUniMed;
+            Z65DETPrecioUnitario = A65DETPrecioUnitario;
+            Z66DETDescuentoPct = A66DETDescuentoPct;
+            Z67DETDescuentoMonto = A67DETDescuentoMonto;
+            Z166DETDescId = A166DETDescId;
+            Z68DETDescTipo = A68DETDescTipo;
+            Z69DETDescVal = A69DETDescVal;
+            Z70DETRecargoPct = A70DETRecargoPct;
+            Z71DETRecargoMnt = A71DETRecargoMnt;
+            Z167DetRecargoId = A167DetRecargoId;
+            Z72DETRecargoTipo = A72DETRecargoTipo;
+            Z73DETRecargoVal = A73DETRecargoVal;
+            Z78DETMontoItem = A78DETMontoItem;
+            Z79SUBNroSTI = A79SUBNroSTI;
+            Z80SUBGlosaSTI = A80SUBGlosaSTI;
+            Z81SUBOrdenSTI = A81SUBOrdenSTI;
+            Z82SUBValSubtotSTI = A82SUBValSubtotSTI;
+            Z83DRGNroLinDR = A83DRGNroLinDR;
+            Z84DRGTpoMovDR = A84DRGTpoMovDR;
+            Z85DRGTpoDR = A85DRGTpoDR;
+            Z86DRGCodDR = A86DRGCodDR;
+            Z87DRGGlosaDR = A87DRGGlosaDR;
+            Z88DRGValorDR = A88DRGValorDR;
+            Z89DRGIndFactDR = A89DRGIndFactDR;
+            Z90MPNroLinMP = A90MPNroLinMP;
+            Z91MPCodMP = A91MPCodMP;
+            Z92MPGlosaMP = A92MPGlosaMP;
+            Z93MPOrdenMP = A93MPOrdenMP;
+            Z94MPValorPago = A94MPValorPago;
+            Z95REFNroLinRef = A95REFNroLinRef;
+            Z96REFIndGlobal = A96REFIndGlobal;
+            Z97REFTpoDocRef = A97REFTpoDocRef;
+            Z98REFSerie = A98REFSerie;
+            Z99REFNroCFERef = A99REFNroCFERef;
+            Z100REFRazonRef = A100REFRazonRef;
+            Z101REFFechaCFEref = A101REFFechaCFEref;
+            Z102FECabTmstFirma = A102FECabTmstFirma;
+            Z103FECabEstadoFactura = A103FECabEstadoFactura;
+            Z224FECabAptaResumen = A224FECabAptaResumen;
+            Z104FECabFechaResumen = A104FECabFechaResumen;
+            Z225FECabSuperaTope = A225FECabSuperaTope;
+            Z107FECAENA = A107FECAENA;
+            Z105FECAEDnro = A105FECAEDnro;
+            Z106FECAEHnro = A106FECAEHnro;
+            Z108FECAEFA = A108FECAEFA;
+            Z109FECAEFVD = A109FECAEFVD;
+            Z527FECAEEspecial = A527FECAEEspecial;
+            Z528FECAECausalCAEEsp = A528FECAECausalCAEEsp;
+            Z403FECFRucEmisor = A403FECFRucEmisor;
+            Z404FECFTipoDocMdte = A404FECFTipoDocMdte;
+            Z405FECFPais = A405FECFPais;
+            Z406FECFDocMdte = A406FECFDocMdte;
+            Z407FECFNombreMdte = A407FECFNombreMdte;
+            Z154FEError = A154FEError;
+            Z157SobreId = A157SobreId;
+            Z340FENroOrdId = A340FENroOrdId;
+            Z236SobreEEId = A236SobreEEId;
+            Z341FENroOrdIdEE = A341FENroOrdIdEE;
+            Z179FEAdenda = A179FEAdenda;
+            Z180FECorreoReceptor = A180FECorreoReceptor;
+            Z231FEHash = A231FEHash;
+            Z259FEQRLink = A259FEQRLink;
+            Z232FEEstadoEntreEmpresas = A232FEEstadoEntreEmpresas;
+            Z310FEFacturaEsExterna = A310FEFacturaEsExterna;
+            Z315FEQRImageName = A315FEQRImageName;
+            Z316FEQRImageType = A316FEQRImageType;
+            Z421FEPDFName = A421FEPDFName;
+            Z422FEPDFType = A422FEPDFType;
+            Z426FECorreoReceptorPDF = A426FECorreoReceptorPDF;
+            Z427FECorreoReceptorPDFEnviado = A427FECorreoReceptorPDFEnviado;
+            Z428FECorreoReceptorMailMensajeID = A428FECorreoReceptorMailMensajeID;
+            Z321FEFacturaIdUnico = A321FEFacturaIdUnico;
+            Z324FEFacturaSincronizada = A324FEFacturaSincronizada;
+            Z493FEFacturaSincornizadaInstalaci = A493FEFacturaSincornizadaInstalaci;
+            Z344FEFinInterfase = A344FEFinInterfase;
+            Z378FEIDUnico = A378FEIDUnico;
+            Z384FERespuestaConfirmada = A384FERespuestaConfirmada;
+            Z494FECompSolucionado = A494FECompSolucionado;
+            Z495FEIDDocOriginalTipoCFE = A495FEIDDocOriginalTipoCFE;
+            Z496FEIDDocOriginalSerie = A496FEIDDocOriginalSerie;
+            Z497FEIDDocOriginalNro = A497FEIDDocOriginalNro;
+            Z500FECARUCEmisor = A500FECARUCEmisor;
+            Z501FECATipoDocMdte = A501FECATipoDocMdte;
+            Z502FECAPais = A502FECAPais;
+            Z503FECADocMdte = A503FECADocMdte;
+            Z504FECANombreMdte = A504FECANombreMdte;
+            Z505FECAEncriptada = A505FECAEncriptada;
+            Z512FECertificadoThumbPrint = A512FECertificadoThumbPrint;
+            Z513FEFacturaEnUso = A513FEFacturaEnUso;
+            Z542FEFacturaEstacionTrabajo = A542FEFacturaEstacionTrabajo;
+            Z543FEFacturaUsuarioGenera = A543FEFacturaUsuarioGenera;
+            Z221FERechazoMotivo = A221FERechazoMotivo;
+            Z222FERechazoGlosa = A222FERechazoGlosa;
+            Z301FERechazoDescripcion = A301FERechazoDescripcion;
+            Z246FERechazoEEMotivo = A246FERechazoEEMotivo;
+            Z247FERechazoEEGlosa = A247FERechazoEEGlosa;
+            Z302FERechazoEEDescripcion = A302FERechazoEEDescripcion;
+         }
+         if ( ( GX_JID == -25 ) )
+         {
+            Z1EmpresaId = A1EmpresaId;
+            Z2FEFechaAlta = A2FEFechaAlta;
+            Z3FECabId = A3FECabId;
+            Z56DETNroLinDet = A56DETNroLinDet;
+            Z168DetRetPercId = A168DetRetPercId;
+            Z74DETCodRet = A74DETCodRet;
+            Z75DETTasa = A75DETTasa;
+            Z76DETMntSujetoaRet = A76DETMntSujetoaRet;
+            Z526DETInfoAdicionalRet = A526DETInfoAdicionalRet;
+            Z77DETValRetPerc = A77DETValRetPerc;
+         }
+      }
+
+      protected void standaloneNotModal0180( )
+      {
+      }
+
+      protected void standaloneModal0180( )
+      {
+      }
+
+      protected void Load0180( )
+      {
+         /* Using cursor BC000177 */
+         pr_default.execute(75, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+         if ( (pr_default.getStatus(75) != 101) )
+         {
+            RcdFound80 = 1;
+            A74DETCodRet = BC000177_A74DETCodRet[0];
+            n74DETCodRet = BC000177_n74DETCodRet[0];
+            A75DETTasa = BC000177_A75DETTasa[0];
+            n75DETTasa = BC000177_n75DETTasa[0];
+            A76DETMntSujetoaRet = BC000177_A76DETMntSujetoaRet[0];
+            n76DETMntSujetoaRet = BC000177_n76DETMntSujetoaRet[0];
+            A526DETInfoAdicionalRet = BC000177_A526DETInfoAdicionalRet[0];
+            n526DETInfoAdicionalRet = BC000177_n526DETInfoAdicionalRet[0];
+            A77DETValRetPerc = BC000177_A77DETValRetPerc[0];
+            n77DETValRetPerc = BC000177_n77DETValRetPerc[0];
+            ZM0180( -25) ;
+         }
+         pr_default.close(75);
+         OnLoadActions0180( ) ;
+      }
+
+      protected void OnLoadActions0180( )
+      {
+      }
+
+      protected void CheckExtendedTable0180( )
+      {
+         Gx_BScreen = 1;
+         standaloneModal0180( ) ;
+         Gx_BScreen = 0;
+      }
+
+      protected void CloseExtendedTableCursors0180( )
+      {
+      }
+
+      protected void enableDisable0180( )
+      {
+      }
+
+      protected void GetKey0180( )
+      {
+         /* Using cursor BC000178 */
+         pr_default.execute(76, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+         if ( (pr_default.getStatus(76) != 101) )
+         {
+            RcdFound80 = 1;
+         }
+         else
+         {
+            RcdFound80 = 0;
+         }
+         pr_default.close(76);
+      }
+
+      protected void getByPrimaryKey0180( )
+      {
+         /* Using cursor BC000115 */
+         pr_default.execute(13, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+         if ( (pr_default.getStatus(13) != 101) )
+         {
+            ZM0180( 25) ;
+            RcdFound80 = 1;
+            InitializeNonKey0180( ) ;
+            A168DetRetPercId = BC000115_A168DetRetPercId[0];
+            A74DETCodRet = BC000115_A74DETCodRet[0];
+            n74DETCodRet = BC000115_n74DETCodRet[0];
+            A75DETTasa = BC000115_A75DETTasa[0];
+            n75DETTasa = BC000115_n75DETTasa[0];
+            A76DETMntSujetoaRet = BC000115_A76DETMntSujetoaRet[0];
+            n76DETMntSujetoaRet = BC000115_n76DETMntSujetoaRet[0];
+            A526DETInfoAdicionalRet = BC000115_A526DETInfoAdicionalRet[0];
+            n526DETInfoAdicionalRet = BC000115_n526DETInfoAdicionalRet[0];
+            A77DETValRetPerc = BC000115_A77DETValRetPerc[0];
+            n77DETValRetPerc = BC000115_n77DETValRetPerc[0];
+            Z1EmpresaId = A1EmpresaId;
+            Z2FEFechaAlta = A2FEFechaAlta;
+            Z3FECabId = A3FECabId;
+            Z56DETNroLinDet = A56DETNroLinDet;
+            Z168DetRetPercId = A168DetRetPercId;
+            sMode80 = Gx_mode;
+            Gx_mode = "DSP";
+            standaloneModal0180( ) ;
+            Load0180( ) ;
+            Gx_mode = sMode80;
+         }
+         else
+         {
+            RcdFound80 = 0;
+            InitializeNonKey0180( ) ;
+            sMode80 = Gx_mode;
+            Gx_mode = "DSP";
+            standaloneModal0180( ) ;
+            Gx_mode = sMode80;
+         }
+         if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
+         {
+            DisableAttributes0180( ) ;
+         }
+         pr_default.close(13);
+      }
+
+      protected void CheckOptimisticConcurrency0180( )
+      {
+         if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
+         {
+            /* Using cursor BC000114 */
+            pr_default.execute(12, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+            if ( (pr_default.getStatus(12) == 103) )
+            {
+               GX_msglist.addItem(context.GetMessage( "GXM_lock", new Object[] {"FEDetalleDETRetencPerceps"}), "RecordIsLocked", 1, "");
+               AnyError = 1;
+            }
+            else
+            {
+               if ( (pr_default.getStatus(12) == 101) || ( StringUtil.StrCmp(Z74DETCodRet, BC000114_A74DETCodRet[0]) != 0 ) || ( Z75DETTasa != BC000114_A75DETTasa[0] ) || ( Z76DETMntSujetoaRet != BC000114_A76DETMntSujetoaRet[0] ) || ( StringUtil.StrCmp(Z526DETInfoAdicionalRet, BC000114_A526DETInfoAdicionalRet[0]) != 0 ) || ( Z77DETValRetPerc != BC000114_A77DETValRetPerc[0] ) )
+               {
+                  GX_msglist.addItem(context.GetMessage( "GXM_waschg", new Object[] {"FEDetalleDETRetencPerceps"}), "RecordWasChanged", 1, "");
+                  AnyError = 1;
+               }
+            }
+         }
+      }
+
+      protected void Insert0180( )
+      {
+         BeforeValidate0180( ) ;
+         if ( AnyError == 0 )
+         {
+            CheckExtendedTable0180( ) ;
+         }
+         if ( AnyError == 0 )
+         {
+            ZM0180( 0) ;
+            CheckOptimisticConcurrency0180( ) ;
+            if ( AnyError == 0 )
+            {
+               AfterConfirm0180( ) ;
+               if ( AnyError == 0 )
+               {
+                  BeforeInsert0180( ) ;
+                  if ( AnyError == 0 )
+                  {
+                     /* Using cursor BC000179 */
+                     pr_default.execute(77, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId, n74DETCodRet, A74DETCodRet, n75DETTasa, A75DETTasa, n76DETMntSujetoaRet, A76DETMntSujetoaRet, n526DETInfoAdicionalRet, A526DETInfoAdicionalRet, n77DETValRetPerc, A77DETValRetPerc});
+                     pr_default.close(77);
+                     dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETRetencPerceps");
+                     if ( (pr_default.getStatus(77) == 1) )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_noupdate", ""), "DuplicatePrimaryKey", 1, "");
+                        AnyError = 1;
+                     }
+                  }
+                  else
+                  {
+                     GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+                     AnyError = 1;
+                  }
+               }
+            }
+            else
+            {
+               Load0180( ) ;
+            }
+            EndLevel0180( ) ;
+         }
+         CloseExtendedTableCursors0180( ) ;
+      }
+
+      protected void Update0180( )
+      {
+         BeforeValidate0180( ) ;
+         if ( AnyError == 0 )
+         {
+            CheckExtendedTable0180( ) ;
+         }
+         if ( AnyError == 0 )
+         {
+            CheckOptimisticConcurrency0180( ) ;
+            if ( AnyError == 0 )
+            {
+               AfterConfirm0180( ) ;
+               if ( AnyError == 0 )
+               {
+                  BeforeUpdate0180( ) ;
+                  if ( AnyError == 0 )
+                  {
+                     /* Using cursor BC000180 */
+                     pr_default.execute(78, new Object[] {n74DETCodRet, A74DETCodRet, n75DETTasa, A75DETTasa, n76DETMntSujetoaRet, A76DETMntSujetoaRet, n526DETInfoAdicionalRet, A526DETInfoAdicionalRet, n77DETValRetPerc, A77DETValRetPerc, A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+                     pr_default.close(78);
+                     dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETRetencPerceps");
+                     if ( (pr_default.getStatus(78) == 103) )
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_lock", new Object[] {"FEDetalleDETRetencPerceps"}), "RecordIsLocked", 1, "");
+                        AnyError = 1;
+                     }
+                     DeferredUpdate0180( ) ;
+                     if ( AnyError == 0 )
+                     {
+                        if ( AnyError == 0 )
+                        {
+                           getByPrimaryKey0180( ) ;
+                        }
+                     }
+                     else
+                     {
+                        GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+                        AnyError = 1;
+                     }
+                  }
+               }
+            }
+            EndLevel0180( ) ;
+         }
+         CloseExtendedTableCursors0180( ) ;
+      }
+
+      protected void DeferredUpdate0180( )
+      {
+      }
+
+      protected void Delete0180( )
+      {
+         Gx_mode = "DLT";
+         BeforeValidate0180( ) ;
+         if ( AnyError == 0 )
+         {
+            CheckOptimisticConcurrency0180( ) ;
+         }
+         if ( AnyError == 0 )
+         {
+            OnDeleteControls0180( ) ;
+            AfterConfirm0180( ) ;
+            if ( AnyError == 0 )
+            {
+               BeforeDelete0180( ) ;
+               if ( AnyError == 0 )
+               {
+                  /* Using cursor BC000181 */
+                  pr_default.execute(79, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A168DetRetPercId});
+                  pr_default.close(79);
+                  dsDefault.SmartCacheProvider.SetUpdated("FEDetalleDETRetencPerceps");
+                  if ( AnyError != 0 )
+                  {
+                     GX_msglist.addItem(context.GetMessage( "GXM_unexp", ""), 1, "");
+                     AnyError = 1;
+                  }
+               }
+            }
+         }
+         sMode80 = Gx_mode;
+         Gx_mode = "DLT";
+         EndLevel0180( ) ;
+         Gx_mode = sMode80;
+      }
+
+      protected void OnDeleteControls0180( )
+      {
+         standaloneModal0180( ) ;
+      }
+
+      protected void EndLevel0180( )
+      {
+         if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+         {
+            pr_default.close(12);
+         }
+         if ( AnyError != 0 )
+         {
+            context.wjLoc = "";
+            context.nUserReturn = 0;
+         }
+      }
+
+      public void ScanKeyStart0180( )
+      {
+         /* Using cursor BC000182 */
+         pr_default.execute(80, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet});
+         RcdFound80 = 0;
+         if ( (pr_default.getStatus(80) != 101) )
+         {
+            RcdFound80 = 1;
+            A168DetRetPercId = BC000182_A168DetRetPercId[0];
+            A74DETCodRet = BC000182_A74DETCodRet[0];
+            n74DETCodRet = BC000182_n74DETCodRet[0];
+            A75DETTasa = BC000182_A75DETTasa[0];
+            n75DETTasa = BC000182_n75DETTasa[0];
+            A76DETMntSujetoaRet = BC000182_A76DETMntSujetoaRet[0];
+            n76DETMntSujetoaRet = BC000182_n76DETMntSujetoaRet[0];
+            A526DETInfoAdicionalRet = BC000182_A526DETInfoAdicionalRet[0];
+            n526DETInfoAdicionalRet = BC000182_n526DETInfoAdicionalRet[0];
+            A77DETValRetPerc = BC000182_A77DETValRetPerc[0];
+            n77DETValRetPerc = BC000182_n77DETValRetPerc[0];
+         }
+      }
+
+      protected void ScanKeyNext0180( )
+      {
+         pr_default.readNext(80);
+         RcdFound80 = 0;
+         ScanKeyLoad0180( ) ;
+      }
+
+      protected void ScanKeyLoad0180( )
+      {
+         sMode80 = Gx_mode;
+         Gx_mode = "DSP";
+         if ( (pr_default.getStatus(80) != 101) )
+         {
+            RcdFound80 = 1;
+            A168DetRetPercId = BC000182_A168DetRetPercId[0];
+            A74DETCodRet = BC000182_A74DETCodRet[0];
+            n74DETCodRet = BC000182_n74DETCodRet[0];
+            A75DETTasa = BC000182_A75DETTasa[0];
+            n75DETTasa = BC000182_n75DETTasa[0];
+            A76DETMntSujetoaRet = BC000182_A76DETMntSujetoaRet[0];
+            n76DETMntSujetoaRet = BC000182_n76DETMntSujetoaRet[0];
+            A526DETInfoAdicionalRet = BC000182_A526DETInfoAdicionalRet[0];
+            n526DETInfoAdicionalRet = BC000182_n526DETInfoAdicionalRet[0];
+            A77DETValRetPerc = BC000182_A77DETValRetPerc[0];
+            n77DETValRetPerc = BC000182_n77DETValRetPerc[0];
+         }
+         Gx_mode = sMode80;
+      }
+
+      protected void ScanKeyEnd0180( )
+      {
+         pr_default.close(80);
+      }
+
+      protected void AfterConfirm0180( )
+      {
+      }
+
+      protected void BeforeInsert0180( )
+      {
+      }
+
+      protected void BeforeUpdate0180( )
+      {
+      }
+
+      protected void BeforeDelete0180( )
+      {
+      }
+
+      protected void BeforeComplete0180( )
+      {
+      }
+
+      protected void BeforeValidate0180( )
+      {
+      }
+
+      protected void DisableAttributes0180( )
+      {
+      }
+
+   }
+
+}
