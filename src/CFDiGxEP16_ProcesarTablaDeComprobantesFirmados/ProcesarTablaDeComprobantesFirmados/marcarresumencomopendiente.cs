@@ -284,4 +284,114 @@ namespace GeneXus.Programs {
 		private long[] P002S7_A1EmpresaId ;
 	}
 
+	public class marcarresumencomopendiente__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			,new UpdateCursor(def[1])
+			,new UpdateCursor(def[2])
+			,new ForEachCursor(def[3])
+			,new UpdateCursor(def[4])
+			,new ForEachCursor(def[5])
+			,new UpdateCursor(def[6])
+			,new UpdateCursor(def[7])
+			,new UpdateCursor(def[8])
+			,new UpdateCursor(def[9])
+			,new UpdateCursor(def[10])
+			};
+		}
+
+		private static CursorDef[] def;
+
+		protected void cursorDefinitions( )
+		{
+			Object[] prmP002S2;
+			prmP002S2 = new Object[] {
+			new ParDef("AV16empresaID",GXType.Int64,10,0) ,
+			new ParDef("AV11ResumenPendienteFecha",GXType.Date,8,0)
+			} ;
+			Object[] prmP002S3;
+			prmP002S3 = new Object[] {
+			new ParDef("EmpresaId",GXType.Int64,10,0) ,
+			new ParDef("ResumenPendienteFecha",GXType.Date,8,0) ,
+			new ParDef("ResumenHisoricoSecuencia",GXType.Int16,4,0)
+			} ;
+			Object[] prmP002S4;
+			prmP002S4 = new Object[] {
+			new ParDef("EmpresaId",GXType.Int64,10,0) ,
+			new ParDef("ResumenPendienteFecha",GXType.Date,8,0) ,
+			new ParDef("ResumenHisoricoSecuencia",GXType.Int16,4,0)
+			} ;
+			Object[] prmP002S5;
+			prmP002S5 = new Object[] {
+			new ParDef("AV16empresaID",GXType.Int64,10,0) ,
+			new ParDef("AV11ResumenPendienteFecha",GXType.Date,8,0)
+			} ;
+			Object[] prmP002S6;
+			prmP002S6 = new Object[] {
+			new ParDef("ResumenPendienteSecuencia",GXType.Int16,4,0) ,
+			new ParDef("AV16empresaID",GXType.Int64,10,0) ,
+			new ParDef("AV11ResumenPendienteFecha",GXType.Date,8,0)
+			} ;
+			Object[] prmP002S7;
+			prmP002S7 = new Object[] {
+			new ParDef("AV16empresaID",GXType.Int64,10,0) ,
+			new ParDef("AV14RepRucEmisor",GXType.Int64,12,0) ,
+			new ParDef("AV11ResumenPendienteFecha",GXType.Date,8,0) ,
+			new ParDef("AV12ResumenHisoricoSecuencia",GXType.Int16,4,0)
+			} ;
+			Object[] prmP002S8;
+			prmP002S8 = new Object[] {
+			new ParDef("EmpresaId",GXType.Int64,10,0) ,
+			new ParDef("RepRUCEmisor",GXType.Int64,12,0) ,
+			new ParDef("RepFechaResumen",GXType.Date,8,0) ,
+			new ParDef("RepSecEnvio",GXType.Int16,4,0)
+			} ;
+			def= new CursorDef[] {
+					new CursorDef("P002S2", "SELECT ResumenHisoricoSecuencia, ResumenPendienteFecha, EmpresaId, ResumenHistoricoEstado, ResumenHistoricoWSRespuesta FROM ResumenPendienteHistorico WHERE EmpresaId = :AV16empresaID and ResumenPendienteFecha = :AV11ResumenPendienteFecha ORDER BY EmpresaId, ResumenPendienteFecha, ResumenHisoricoSecuencia ",true, GxErrorMask.GX_NOMASK, false, this,prmP002S2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P002S3", "DELETE FROM ResumenPendienteHistoricoMotiv  WHERE EmpresaId = :EmpresaId and ResumenPendienteFecha = :ResumenPendienteFecha and ResumenHisoricoSecuencia = :ResumenHisoricoSecuencia", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002S3)
+					,new CursorDef("P002S4", "DELETE FROM ResumenPendienteHistorico  WHERE EmpresaId = :EmpresaId and ResumenPendienteFecha = :ResumenPendienteFecha and ResumenHisoricoSecuencia = :ResumenHisoricoSecuencia", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002S4)
+					,new CursorDef("P002S5", "SELECT EmpresaId, ResumenPendienteFecha, ResumenHisoricoSecuencia FROM ResumenPendienteHistorico WHERE EmpresaId = :AV16empresaID and ResumenPendienteFecha = :AV11ResumenPendienteFecha ORDER BY EmpresaId, ResumenPendienteFecha, ResumenHisoricoSecuencia DESC  LIMIT 1",true, GxErrorMask.GX_NOMASK, false, this,prmP002S5,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P002S6", "UPDATE ResumenPendiente SET ResumenPendienteSecuencia=:ResumenPendienteSecuencia  WHERE EmpresaId = :AV16empresaID and ResumenPendienteFecha = :AV11ResumenPendienteFecha", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002S6)
+					,new CursorDef("P002S7", "SELECT RepSecEnvio, RepFechaResumen, RepRUCEmisor, EmpresaId FROM Resumen WHERE EmpresaId = :AV16empresaID and RepRUCEmisor = :AV14RepRucEmisor and RepFechaResumen = :AV11ResumenPendienteFecha and RepSecEnvio = :AV12ResumenHisoricoSecuencia ORDER BY EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio  LIMIT 1",true, GxErrorMask.GX_NOMASK, false, this,prmP002S7,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P002S8", "DELETE FROM ResumenTipoCompMontos  WHERE EmpresaId = :EmpresaId and RepRUCEmisor = :RepRUCEmisor and RepFechaResumen = :RepFechaResumen and RepSecEnvio = :RepSecEnvio", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002S8)
+					,new CursorDef("P002S9", "DELETE FROM ResumenTipoCompRangoUtil  WHERE EmpresaId = :EmpresaId and RepRUCEmisor = :RepRUCEmisor and RepFechaResumen = :RepFechaResumen and RepSecEnvio = :RepSecEnvio", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002S8)
+					,new CursorDef("P002S10", "DELETE FROM ResumenTipoCompRangoAnul  WHERE EmpresaId = :EmpresaId and RepRUCEmisor = :RepRUCEmisor and RepFechaResumen = :RepFechaResumen and RepSecEnvio = :RepSecEnvio", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002S8)
+					,new CursorDef("P002S11", "DELETE FROM ResumenTipoComp  WHERE EmpresaId = :EmpresaId and RepRUCEmisor = :RepRUCEmisor and RepFechaResumen = :RepFechaResumen and RepSecEnvio = :RepSecEnvio", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002S8)
+					,new CursorDef("P002S12", "DELETE FROM Resumen  WHERE EmpresaId = :EmpresaId and RepRUCEmisor = :RepRUCEmisor and RepFechaResumen = :RepFechaResumen and RepSecEnvio = :RepSecEnvio", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002S8)
+			};
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						((short[]) buf[0])[0] = rslt.getShort(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((string[]) buf[3])[0] = rslt.getString(4, 2);
+						((bool[]) buf[4])[0] = rslt.wasNull(4);
+						((string[]) buf[5])[0] = rslt.getLongVarchar(5);
+						return;
+					case 3 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((short[]) buf[2])[0] = rslt.getShort(3);
+						return;
+					case 5 :
+						((short[]) buf[0])[0] = rslt.getShort(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((long[]) buf[3])[0] = rslt.getLong(4);
+						return;
+			}
+		}
+	}
+
 }

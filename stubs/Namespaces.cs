@@ -1,0 +1,31 @@
+// Stand-in for the GeneXus runtime: the namespaces that src/ imports and that hold nothing it calls;
+// a namespace exists for another assembly only through a type, hence one empty marker type in each.
+namespace GeneXus.Artech.Messaging { static class NamespaceMarker { } }
+namespace GeneXus.Messaging { static class NamespaceMarker { } }
+namespace GeneXus.Messaging.Common { static class NamespaceMarker { } }
+namespace GeneXus.Security { static class NamespaceMarker { } }
+namespace GeneXus.Services { static class NamespaceMarker { } }
+namespace GeneXus.Diagnostics { static class NamespaceMarker { } }
+namespace GeneXus.Cryptography { static class NamespaceMarker { } }
+namespace GeneXus.Cryptography.Utils { static class NamespaceMarker { } }
+namespace GeneXus.Os { static class NamespaceMarker { } }
+namespace GeneXus.Storage { static class NamespaceMarker { } }
+namespace GeneXus.Data.NTier.ADO { static class NamespaceMarker { } }
+namespace GeneXus.Data.ADO { static class NamespaceMarker { } }
+namespace GeneXus.Data.Factory { static class NamespaceMarker { } }
+namespace GeneXus.DataAccess { static class NamespaceMarker { } }
+namespace GeneXus.Db { static class NamespaceMarker { } }
+namespace GeneXus.Deploy.AzureFunctions.HandlerSetup { static class NamespaceMarker { } }
+namespace GeneXus.Management { static class NamespaceMarker { } }
+namespace GeneXus.WebControls { static class NamespaceMarker { } }
+namespace GeneXus.Controller.NTier { static class NamespaceMarker { } }
+namespace GeneXus.Http.Server { static class NamespaceMarker { } }
+namespace GeneXus.Http.Client { static class NamespaceMarker { } }
+namespace GeneXus.XML { static class NamespaceMarker { } }
+namespace GeneXus.Search { static class NamespaceMarker { } }
+namespace GeneXus.Reorg { static class NamespaceMarker { } }
+namespace GeneXus.Resources { static class NamespaceMarker { } }
+namespace GeneXus.Cache { static class NamespaceMarker { } }
+namespace GeneXus.Metadata { static class NamespaceMarker { } }
+namespace GeneXus.Configuration { static class NamespaceMarker { } }
+namespace GeneXus.Model { static class NamespaceMarker { } }
