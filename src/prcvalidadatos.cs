@@ -1909,7 +1909,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P001A3", "SELECT EmpresaId, FEFechaAlta, FECabId, DETIndFact, DETMontoItem, DETNroLinDet FROM DBFEDET WHERE EmpresaId = :EmpresaId and FEFechaAlta = :FEFechaAlta and FECabId = :FECabId ORDER BY EmpresaId, FEFechaAlta, FECabId ",true, GxErrorMask.GX_NOMASK, false, this,prmP001A3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001A4", "SELECT EmpresaId, FEFechaAlta, FECabId, DRGTpoMovDR, DRGIndFactDR, DRGValorDR, DRGNroLinDR FROM DBFEDRG WHERE EmpresaId = :EmpresaId and FEFechaAlta = :FEFechaAlta and FECabId = :FECabId ORDER BY EmpresaId, FEFechaAlta, FECabId ",true, GxErrorMask.GX_NOMASK, false, this,prmP001A4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001A5", "SELECT EmpresaId, FEFechaAlta, FECabId, TOTCodRet, TOTValRetPerc, TOTRetencPercepsId FROM DBFETOT WHERE EmpresaId = :EmpresaId and FEFechaAlta = :FEFechaAlta and FECabId = :FECabId ORDER BY EmpresaId, FEFechaAlta, FECabId ",true, GxErrorMask.GX_NOMASK, false, this,prmP001A5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P001A6", "SELECT DETNroLinDet, EmpresaId, FEFechaAlta, FECabId, DETCodRet, DETIndFact, DETValRetPerc, DetRetPercId FROM DBFEDET WHERE EmpresaId = :EmpresaId and FEFechaAlta = :FEFechaAlta and FECabId = :FECabId and DETCodRet = :AV20TOTCodRET ORDER BY EmpresaId, FEFechaAlta, FECabId, DETCodRet ",true, GxErrorMask.GX_NOMASK, false, this,prmP001A6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P001A6", "SELECT T1.DETNroLinDet, T1.EmpresaId, T1.FEFechaAlta, T1.FECabId, T1.DETCodRet, T2.DETIndFact, T1.DETValRetPerc, T1.DetRetPercId FROM (FEDetalleDETRetencPerceps T1 INNER JOIN DBFEDET T2 ON T2.EmpresaId = T1.EmpresaId AND T2.FEFechaAlta = T1.FEFechaAlta AND T2.FECabId = T1.FECabId AND T2.DETNroLinDet = T1.DETNroLinDet) WHERE T1.EmpresaId = :EmpresaId and T1.FEFechaAlta = :FEFechaAlta and T1.FECabId = :FECabId and T1.DETCodRet = :AV20TOTCodRET ORDER BY T1.EmpresaId, T1.FEFechaAlta, T1.FECabId, T1.DETCodRet ",true, GxErrorMask.GX_NOMASK, false, this,prmP001A6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001A7", "SELECT COALESCE( T1.AV18canLinDet, 0) FROM (SELECT COUNT(*) AS AV18canLinDet FROM DBFEDET WHERE EmpresaId = :EmpresaId and FEFechaAlta = :FEFechaAlta and FECabId = :FECabId ) T1",true, GxErrorMask.GX_NOMASK, false, this,prmP001A7,1, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001A8", "SELECT EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETIndFact, DETIndAgenteResp, DETPrecioUnitario, DETDescuentoMonto, DETDescuentoPct, DETRecargoMnt, DETRecargoPct, DETCantidad, DETMontoItem FROM DBFEDET WHERE EmpresaId = :EmpresaId and FEFechaAlta = :FEFechaAlta and FECabId = :FECabId ORDER BY EmpresaId, FEFechaAlta, FECabId ",true, GxErrorMask.GX_NOMASK, false, this,prmP001A8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001A9", "SELECT EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETDescTipo, DetDescId FROM DBFEDETDescuento WHERE EmpresaId = :EmpresaId and FEFechaAlta = :FEFechaAlta and FECabId = :FECabId and DETNroLinDet = :DETNroLinDet ORDER BY EmpresaId, FEFechaAlta, FECabId, DETNroLinDet ",true, GxErrorMask.GX_NOMASK, false, this,prmP001A9,100, GxCacheFrequency.OFF ,true,false )
@@ -1917,6 +1917,224 @@ namespace GeneXus.Programs {
 					,new CursorDef("P001A11", "SELECT EmpresaId, FEFechaAlta, FECabId, DRGTpoMovDR, DRGTpoDR, DRGIndFactDR, DRGNroLinDR FROM DBFEDRG WHERE EmpresaId = :EmpresaId and FEFechaAlta = :FEFechaAlta and FECabId = :FECabId ORDER BY EmpresaId, FEFechaAlta, FECabId ",true, GxErrorMask.GX_NOMASK, false, this,prmP001A11,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001A12", "SELECT EmpresaId, FEFechaAlta, FECabId, REFTpoDocRef, REFIndGlobal, REFNroCFERef, REFRazonRef, REFNroLinRef FROM DBFEREF WHERE EmpresaId = :EmpresaId and FEFechaAlta = :FEFechaAlta and FECabId = :FECabId ORDER BY EmpresaId, FEFechaAlta, FECabId ",true, GxErrorMask.GX_NOMASK, false, this,prmP001A12,100, GxCacheFrequency.OFF ,true,false )
 			};
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((short[]) buf[3])[0] = rslt.getShort(4);
+						((bool[]) buf[4])[0] = rslt.wasNull(4);
+						((int[]) buf[5])[0] = rslt.getInt(5);
+						((bool[]) buf[6])[0] = rslt.wasNull(5);
+						((string[]) buf[7])[0] = rslt.getVarchar(6);
+						((bool[]) buf[8])[0] = rslt.wasNull(6);
+						((short[]) buf[9])[0] = rslt.getShort(7);
+						((bool[]) buf[10])[0] = rslt.wasNull(7);
+						((short[]) buf[11])[0] = rslt.getShort(8);
+						((bool[]) buf[12])[0] = rslt.wasNull(8);
+						((short[]) buf[13])[0] = rslt.getShort(9);
+						((bool[]) buf[14])[0] = rslt.wasNull(9);
+						((string[]) buf[15])[0] = rslt.getVarchar(10);
+						((bool[]) buf[16])[0] = rslt.wasNull(10);
+						((string[]) buf[17])[0] = rslt.getVarchar(11);
+						((bool[]) buf[18])[0] = rslt.wasNull(11);
+						((string[]) buf[19])[0] = rslt.getVarchar(12);
+						((bool[]) buf[20])[0] = rslt.wasNull(12);
+						((string[]) buf[21])[0] = rslt.getVarchar(13);
+						((bool[]) buf[22])[0] = rslt.wasNull(13);
+						((DateTime[]) buf[23])[0] = rslt.getGXDate(14);
+						((bool[]) buf[24])[0] = rslt.wasNull(14);
+						((DateTime[]) buf[25])[0] = rslt.getGXDate(15);
+						((bool[]) buf[26])[0] = rslt.wasNull(15);
+						((short[]) buf[27])[0] = rslt.getShort(16);
+						((bool[]) buf[28])[0] = rslt.wasNull(16);
+						((short[]) buf[29])[0] = rslt.getShort(17);
+						((bool[]) buf[30])[0] = rslt.wasNull(17);
+						((short[]) buf[31])[0] = rslt.getShort(18);
+						((bool[]) buf[32])[0] = rslt.wasNull(18);
+						((short[]) buf[33])[0] = rslt.getShort(19);
+						((bool[]) buf[34])[0] = rslt.wasNull(19);
+						((short[]) buf[35])[0] = rslt.getShort(20);
+						((bool[]) buf[36])[0] = rslt.wasNull(20);
+						((short[]) buf[37])[0] = rslt.getShort(21);
+						((bool[]) buf[38])[0] = rslt.wasNull(21);
+						((short[]) buf[39])[0] = rslt.getShort(22);
+						((bool[]) buf[40])[0] = rslt.wasNull(22);
+						((short[]) buf[41])[0] = rslt.getShort(23);
+						((bool[]) buf[42])[0] = rslt.wasNull(23);
+						((long[]) buf[43])[0] = rslt.getLong(24);
+						((bool[]) buf[44])[0] = rslt.wasNull(24);
+						((decimal[]) buf[45])[0] = rslt.getDecimal(25);
+						((bool[]) buf[46])[0] = rslt.wasNull(25);
+						((decimal[]) buf[47])[0] = rslt.getDecimal(26);
+						((bool[]) buf[48])[0] = rslt.wasNull(26);
+						((decimal[]) buf[49])[0] = rslt.getDecimal(27);
+						((bool[]) buf[50])[0] = rslt.wasNull(27);
+						((decimal[]) buf[51])[0] = rslt.getDecimal(28);
+						((bool[]) buf[52])[0] = rslt.wasNull(28);
+						((decimal[]) buf[53])[0] = rslt.getDecimal(29);
+						((bool[]) buf[54])[0] = rslt.wasNull(29);
+						((decimal[]) buf[55])[0] = rslt.getDecimal(30);
+						((bool[]) buf[56])[0] = rslt.wasNull(30);
+						((decimal[]) buf[57])[0] = rslt.getDecimal(31);
+						((bool[]) buf[58])[0] = rslt.wasNull(31);
+						((decimal[]) buf[59])[0] = rslt.getDecimal(32);
+						((bool[]) buf[60])[0] = rslt.wasNull(32);
+						((string[]) buf[61])[0] = rslt.getVarchar(33);
+						((bool[]) buf[62])[0] = rslt.wasNull(33);
+						((DateTime[]) buf[63])[0] = rslt.getGXDate(34);
+						((bool[]) buf[64])[0] = rslt.wasNull(34);
+						((short[]) buf[65])[0] = rslt.getShort(35);
+						((bool[]) buf[66])[0] = rslt.wasNull(35);
+						((string[]) buf[67])[0] = rslt.getVarchar(36);
+						((bool[]) buf[68])[0] = rslt.wasNull(36);
+						((string[]) buf[69])[0] = rslt.getVarchar(37);
+						((bool[]) buf[70])[0] = rslt.wasNull(37);
+						((decimal[]) buf[71])[0] = rslt.getDecimal(38);
+						((bool[]) buf[72])[0] = rslt.wasNull(38);
+						((decimal[]) buf[73])[0] = rslt.getDecimal(39);
+						((bool[]) buf[74])[0] = rslt.wasNull(39);
+						((decimal[]) buf[75])[0] = rslt.getDecimal(40);
+						((bool[]) buf[76])[0] = rslt.wasNull(40);
+						((decimal[]) buf[77])[0] = rslt.getDecimal(41);
+						((bool[]) buf[78])[0] = rslt.wasNull(41);
+						((decimal[]) buf[79])[0] = rslt.getDecimal(42);
+						((bool[]) buf[80])[0] = rslt.wasNull(42);
+						((decimal[]) buf[81])[0] = rslt.getDecimal(43);
+						((bool[]) buf[82])[0] = rslt.wasNull(43);
+						((decimal[]) buf[83])[0] = rslt.getDecimal(44);
+						((bool[]) buf[84])[0] = rslt.wasNull(44);
+						((decimal[]) buf[85])[0] = rslt.getDecimal(45);
+						((bool[]) buf[86])[0] = rslt.wasNull(45);
+						((decimal[]) buf[87])[0] = rslt.getDecimal(46);
+						((bool[]) buf[88])[0] = rslt.wasNull(46);
+						((short[]) buf[89])[0] = rslt.getShort(47);
+						((bool[]) buf[90])[0] = rslt.wasNull(47);
+						return;
+					case 1 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((short[]) buf[3])[0] = rslt.getShort(4);
+						((bool[]) buf[4])[0] = rslt.wasNull(4);
+						((decimal[]) buf[5])[0] = rslt.getDecimal(5);
+						((bool[]) buf[6])[0] = rslt.wasNull(5);
+						((short[]) buf[7])[0] = rslt.getShort(6);
+						return;
+					case 2 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((string[]) buf[3])[0] = rslt.getVarchar(4);
+						((bool[]) buf[4])[0] = rslt.wasNull(4);
+						((short[]) buf[5])[0] = rslt.getShort(5);
+						((bool[]) buf[6])[0] = rslt.wasNull(5);
+						((decimal[]) buf[7])[0] = rslt.getDecimal(6);
+						((bool[]) buf[8])[0] = rslt.wasNull(6);
+						((short[]) buf[9])[0] = rslt.getShort(7);
+						return;
+					case 3 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((string[]) buf[3])[0] = rslt.getVarchar(4);
+						((bool[]) buf[4])[0] = rslt.wasNull(4);
+						((decimal[]) buf[5])[0] = rslt.getDecimal(5);
+						((bool[]) buf[6])[0] = rslt.wasNull(5);
+						((short[]) buf[7])[0] = rslt.getShort(6);
+						return;
+					case 4 :
+						((short[]) buf[0])[0] = rslt.getShort(1);
+						((long[]) buf[1])[0] = rslt.getLong(2);
+						((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+						((long[]) buf[3])[0] = rslt.getLong(4);
+						((string[]) buf[4])[0] = rslt.getVarchar(5);
+						((bool[]) buf[5])[0] = rslt.wasNull(5);
+						((short[]) buf[6])[0] = rslt.getShort(6);
+						((bool[]) buf[7])[0] = rslt.wasNull(6);
+						((decimal[]) buf[8])[0] = rslt.getDecimal(7);
+						((bool[]) buf[9])[0] = rslt.wasNull(7);
+						((short[]) buf[10])[0] = rslt.getShort(8);
+						return;
+					case 5 :
+						((short[]) buf[0])[0] = rslt.getShort(1);
+						return;
+					case 6 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((short[]) buf[3])[0] = rslt.getShort(4);
+						((short[]) buf[4])[0] = rslt.getShort(5);
+						((bool[]) buf[5])[0] = rslt.wasNull(5);
+						((string[]) buf[6])[0] = rslt.getVarchar(6);
+						((bool[]) buf[7])[0] = rslt.wasNull(6);
+						((decimal[]) buf[8])[0] = rslt.getDecimal(7);
+						((bool[]) buf[9])[0] = rslt.wasNull(7);
+						((decimal[]) buf[10])[0] = rslt.getDecimal(8);
+						((bool[]) buf[11])[0] = rslt.wasNull(8);
+						((decimal[]) buf[12])[0] = rslt.getDecimal(9);
+						((bool[]) buf[13])[0] = rslt.wasNull(9);
+						((decimal[]) buf[14])[0] = rslt.getDecimal(10);
+						((bool[]) buf[15])[0] = rslt.wasNull(10);
+						((decimal[]) buf[16])[0] = rslt.getDecimal(11);
+						((bool[]) buf[17])[0] = rslt.wasNull(11);
+						((decimal[]) buf[18])[0] = rslt.getDecimal(12);
+						((bool[]) buf[19])[0] = rslt.wasNull(12);
+						((decimal[]) buf[20])[0] = rslt.getDecimal(13);
+						((bool[]) buf[21])[0] = rslt.wasNull(13);
+						return;
+					case 7 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((short[]) buf[3])[0] = rslt.getShort(4);
+						((short[]) buf[4])[0] = rslt.getShort(5);
+						((bool[]) buf[5])[0] = rslt.wasNull(5);
+						((short[]) buf[6])[0] = rslt.getShort(6);
+						return;
+					case 8 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((short[]) buf[3])[0] = rslt.getShort(4);
+						((short[]) buf[4])[0] = rslt.getShort(5);
+						((bool[]) buf[5])[0] = rslt.wasNull(5);
+						((short[]) buf[6])[0] = rslt.getShort(6);
+						return;
+					case 9 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((string[]) buf[3])[0] = rslt.getVarchar(4);
+						((bool[]) buf[4])[0] = rslt.wasNull(4);
+						((short[]) buf[5])[0] = rslt.getShort(5);
+						((bool[]) buf[6])[0] = rslt.wasNull(5);
+						((short[]) buf[7])[0] = rslt.getShort(6);
+						((bool[]) buf[8])[0] = rslt.wasNull(6);
+						((short[]) buf[9])[0] = rslt.getShort(7);
+						return;
+					case 10 :
+						((long[]) buf[0])[0] = rslt.getLong(1);
+						((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+						((long[]) buf[2])[0] = rslt.getLong(3);
+						((short[]) buf[3])[0] = rslt.getShort(4);
+						((bool[]) buf[4])[0] = rslt.wasNull(4);
+						((short[]) buf[5])[0] = rslt.getShort(5);
+						((bool[]) buf[6])[0] = rslt.wasNull(5);
+						((int[]) buf[7])[0] = rslt.getInt(6);
+						((bool[]) buf[8])[0] = rslt.wasNull(6);
+						((string[]) buf[9])[0] = rslt.getVarchar(7);
+						((bool[]) buf[10])[0] = rslt.wasNull(7);
+						((short[]) buf[11])[0] = rslt.getShort(8);
+						return;
+			}
 		}
 	}
 
