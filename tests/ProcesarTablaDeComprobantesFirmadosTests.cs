@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using GeneXus.Programs;
 using Xunit;
 
@@ -12,6 +14,27 @@ namespace ProcesarTablaDeComprobantesFirmados.Tests
 			Assert.NotEqual(0, aprocesartabladecomprobantesfirmados.Main(new string[0]));
 			Assert.NotEqual(0, aprocesartabladecomprobantesfirmados.Main(new[] { "uno", "2026-03-02" }));
 			Assert.NotEqual(0, aprocesartabladecomprobantesfirmados.Main(new[] { "1", "02/03/2026" }));
+		}
+
+		[Fact]
+		public void ValidatesTheDaysSignedInvoicesThenMarksTheSummaryPending()
+		{
+			PrcValidaDatosTests.Reset();
+			PrcValidaDatosTests.StoreValidInvoice(2);
+			PrcValidaDatosTests.StoreValidInvoice(3);
+			Database.Run("UPDATE DBFECAB SET FERECCodPaisRecep = 'AR' WHERE EmpresaId = 31 AND FECabId = 2; UPDATE DBFECAB SET FECabEstadoFactura = 'PF' WHERE EmpresaId = 31 AND FECabId = 3");
+			StringWriter output = new StringWriter();
+			TextWriter console = Console.Out;
+			Console.SetOut(output);
+			try
+			{
+				Assert.Equal(0, aprocesartabladecomprobantesfirmados.Main(new[] { "31", "2026-03-03" }));
+			}
+			finally
+			{
+				Console.SetOut(console);
+			}
+			Assert.Equal("1 OK|2 A-61-FERECCodPaisRecep - El país ingresado debe ser UY|Resumen del 03/03/2026 de la empresa 31 marcado como pendiente|", output.ToString().Replace(Environment.NewLine, "|"));
 		}
 	}
 }
