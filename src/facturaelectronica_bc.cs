@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.Resources;
-   using GeneXus.Objects;
+   using GeneXus.Http;
 
    public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
    {
