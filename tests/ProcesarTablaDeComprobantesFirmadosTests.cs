@@ -20,6 +20,7 @@ namespace ProcesarTablaDeComprobantesFirmados.Tests
 		public void ValidatesTheDaysSignedInvoicesThenMarksTheSummaryPending()
 		{
 			PrcValidaDatosTests.Reset();
+			Database.Run("DELETE FROM Empresa WHERE EmpresaId = 31; INSERT INTO Empresa VALUES (31, 211003420017)");
 			PrcValidaDatosTests.StoreValidInvoice(2);
 			PrcValidaDatosTests.StoreValidInvoice(3);
 			Database.Run("UPDATE DBFECAB SET FERECCodPaisRecep = 'AR' WHERE EmpresaId = 31 AND FECabId = 2; UPDATE DBFECAB SET FECabEstadoFactura = 'PF' WHERE EmpresaId = 31 AND FECabId = 3");
@@ -35,6 +36,7 @@ namespace ProcesarTablaDeComprobantesFirmados.Tests
 				Console.SetOut(console);
 			}
 			Assert.Equal("1 OK|2 A-61-FERECCodPaisRecep - El país ingresado debe ser UY|Resumen del 03/03/2026 de la empresa 31 marcado como pendiente|", output.ToString().Replace(Environment.NewLine, "|"));
+			Assert.Equal("1 FS  / 2 ER A-61-FERECCodPaisRecep - El país ingresado debe ser UY / 3 PF ", Database.Scalar("SELECT string_agg(FECabId || ' ' || FECabEstadoFactura || ' ' || COALESCE(FEError, ''), ' / ' ORDER BY FECabId) FROM DBFECAB WHERE EmpresaId = 31"));
 		}
 	}
 }

@@ -81,6 +81,26 @@ namespace GeneXus.Programs {
 				if ( AV11error )
 				{
 					Console.WriteLine( StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 10, 0))+" "+AV10errDescription);
+					AV12FacturaElectronica = new SdtFacturaElectronica(context);
+					AV12FacturaElectronica.Load(A1EmpresaId, A2FEFechaAlta, A3FECabId);
+					AV12FacturaElectronica.gxTpr_Fecabestadofactura = "ER";
+					AV12FacturaElectronica.gxTpr_Feerror = AV10errDescription;
+					AV12FacturaElectronica.Save();
+					if ( AV12FacturaElectronica.Success() )
+					{
+						context.CommitDataStores( "ProcesarTablaDeComprobantesFirmados");
+					}
+					else
+					{
+						context.RollbackDataStores( "ProcesarTablaDeComprobantesFirmados");
+						AV13Messages = AV12FacturaElectronica.GetMessages();
+						AV14GXV1 = 1;
+						while ( AV14GXV1 <= AV13Messages.ItemCount )
+						{
+							Console.WriteLine( AV13Messages.getItemText(AV14GXV1));
+							AV14GXV1 = (int)(AV14GXV1+1);
+						}
+					}
 				}
 				else
 				{
@@ -120,6 +140,8 @@ namespace GeneXus.Programs {
 			A2FEFechaAlta = DateTime.MinValue;
 			GXt_char1 = "";
 			AV10errDescription = "";
+			AV12FacturaElectronica = new SdtFacturaElectronica(context);
+			AV13Messages = new msglist();
 			pr_default = new DataStoreProvider(context, new aprocesartabladecomprobantesfirmados__default(),
 				new Object[][] {
 					new Object[] {
@@ -130,6 +152,7 @@ namespace GeneXus.Programs {
 			context.Gx_err = 0;
 		}
 
+		private int AV14GXV1 ;
 		private long AV8EmpresaId ;
 		private long A3FECabId ;
 		private long A1EmpresaId ;
@@ -142,6 +165,8 @@ namespace GeneXus.Programs {
 		private bool n103FECabEstadoFactura ;
 		private bool GXt_boolean2 ;
 		private bool AV11error ;
+		private SdtFacturaElectronica AV12FacturaElectronica ;
+		private msglist AV13Messages ;
 		private IGxDataStore dsDefault ;
 		private IDataStoreProvider pr_default ;
 		private string[] P002V2_A103FECabEstadoFactura ;
