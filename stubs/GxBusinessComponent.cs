@@ -115,6 +115,13 @@ namespace GeneXus.Utils
 
 	public class GXBCCollection<T> : GxSimpleCollection<T>
 	{
+		public new void Add(object item, int idx)
+		{
+			System.Reflection.PropertyInfo mode = typeof(T).GetProperty("gxTpr_Mode");
+			if (string.IsNullOrEmpty((string)mode.GetValue(item)))
+				mode.SetValue(item, "INS");
+			base.Add(item, idx);
+		}
 	}
 }
 
