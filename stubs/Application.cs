@@ -74,7 +74,6 @@ namespace GeneXus.Application
 	public class msglist
 	{
 		List<string> texts = new List<string>();
-		List<short> types = new List<short>();
 
 		public int ItemCount => texts.Count;
 
@@ -86,7 +85,6 @@ namespace GeneXus.Application
 		public void addItem(string text, int type, string att)
 		{
 			texts.Add(text);
-			types.Add((short)type);
 		}
 
 		public void addItem(string text, string id, int type, string att)
@@ -97,17 +95,11 @@ namespace GeneXus.Application
 		public void removeAllItems()
 		{
 			texts.Clear();
-			types.Clear();
 		}
 
 		public string getItemText(int i)
 		{
 			return texts[i - 1];
-		}
-
-		public short getItemType(int i)
-		{
-			return types[i - 1];
 		}
 	}
 

@@ -12,7 +12,7 @@ namespace GeneXus.Data
 {
 	public enum GXType
 	{
-		Int16, Int32, Int64, Number, Boolean, Char, NChar, VarChar, NVarChar, LongVarChar, NClob, Date, DateTime, DateTime2, Blob, Byte, Double
+		Int16, Int32, Int64, Number, Boolean, VarChar, NVarChar, NClob, Date, DateTime, Blob
 	}
 
 	public class SmartCacheProvider
@@ -87,7 +87,7 @@ namespace GeneXus.Data.NTier
 {
 	public enum GxErrorMask
 	{
-		GX_NOMASK = 0, GX_MASKNOTFOUND = 1, GX_MASKDUPKEY = 2, GX_MASKLOOPLOCK = 4, GX_MASKFOREIGNKEY = 8, GX_MASKOBJEXIST = 16
+		GX_NOMASK = 0, GX_MASKLOOPLOCK = 4
 	}
 
 	public enum GxCacheFrequency
@@ -109,14 +109,12 @@ namespace GeneXus.Data.NTier
 		int getInt(int id);
 		long getLong(int id);
 		decimal getDecimal(int id);
-		double getDouble(int id);
 		string getString(int id, int size);
 		string getVarchar(int id);
 		string getLongVarchar(int id);
 		DateTime getGXDate(int id);
 		DateTime getGXDateTime(int id);
 		bool getBool(int id);
-		byte[] getBytes(int id);
 		string getBLOBFile(int id);
 		bool wasNull(int id);
 	}
@@ -136,21 +134,19 @@ namespace GeneXus.Data.NTier
 		public int getInt(int id) => Convert.ToInt32(Value(id) ?? 0);
 		public long getLong(int id) => Convert.ToInt64(Value(id) ?? 0);
 		public decimal getDecimal(int id) => Convert.ToDecimal(Value(id) ?? 0);
-		public double getDouble(int id) => Convert.ToDouble(Value(id) ?? 0);
 		public string getString(int id, int size) => getVarchar(id);
 		public string getVarchar(int id) => Convert.ToString(Value(id) ?? "");
 		public string getLongVarchar(int id) => getVarchar(id);
 		public DateTime getGXDate(int id) => getGXDateTime(id).Date;
 		public DateTime getGXDateTime(int id) => Value(id) == null ? DateTime.MinValue : Convert.ToDateTime(Value(id));
 		public bool getBool(int id) => Value(id) != null && Convert.ToBoolean(Value(id));
-		public byte[] getBytes(int id) => (byte[])Value(id) ?? new byte[0];
 
 		public string getBLOBFile(int id)
 		{
 			if (Value(id) == null)
 				return "";
 			string path = Path.GetTempFileName();
-			File.WriteAllBytes(path, getBytes(id));
+			File.WriteAllBytes(path, (byte[])Value(id));
 			return path;
 		}
 	}
@@ -180,14 +176,13 @@ namespace GeneXus.Data.NTier
 		{
 			switch (Type)
 			{
-				case GXType.Int16: case GXType.Byte: return NpgsqlDbType.Smallint;
+				case GXType.Int16: return NpgsqlDbType.Smallint;
 				case GXType.Int32: return NpgsqlDbType.Integer;
 				case GXType.Int64: return NpgsqlDbType.Bigint;
 				case GXType.Number: return NpgsqlDbType.Numeric;
-				case GXType.Double: return NpgsqlDbType.Double;
 				case GXType.Boolean: return NpgsqlDbType.Boolean;
 				case GXType.Date: return NpgsqlDbType.Date;
-				case GXType.DateTime: case GXType.DateTime2: return NpgsqlDbType.Timestamp;
+				case GXType.DateTime: return NpgsqlDbType.Timestamp;
 				case GXType.Blob: return NpgsqlDbType.Bytea;
 				default: return NpgsqlDbType.Varchar;
 			}
