@@ -70,13 +70,13 @@ namespace GeneXus.Programs
 				n543FEFacturaUsuarioGenera = BC000133_n543FEFacturaUsuarioGenera[0];
 				A315FEQRImageName = BC000133_A315FEQRImageName[0];
 				n315FEQRImageName = BC000133_n315FEQRImageName[0];
-				A314FEQRImage_Filetype = A316FEQRImageType;
+				A314FEQRImage_Filename = A315FEQRImageName;
 				A422FEPDFType = BC000133_A422FEPDFType[0];
 				n422FEPDFType = BC000133_n422FEPDFType[0];
 				A420FEPDF_Filetype = A422FEPDFType;
 				A316FEQRImageType = BC000133_A316FEQRImageType[0];
 				n316FEQRImageType = BC000133_n316FEQRImageType[0];
-				A314FEQRImage_Filename = A315FEQRImageName;
+				A314FEQRImage_Filetype = A316FEQRImageType;
 				A421FEPDFName = BC000133_A421FEPDFName[0];
 				n421FEPDFName = BC000133_n421FEPDFName[0];
 				A420FEPDF_Filename = A421FEPDFName;
