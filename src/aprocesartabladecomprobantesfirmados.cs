@@ -1,523 +1,220 @@
+using System;
 using GeneXus.Application;
+using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Http;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+namespace GeneXus.Programs {
+	public class aprocesartabladecomprobantesfirmados : GXProcedure {
+		public static int Main( string[] args )
+		{
+			try
+			{
+				return new aprocesartabladecomprobantesfirmados().MainImpl(args);
+			}
+			catch ( Exception e )
+			{
+				GXUtil.SaveToEventLog( "Design", e);
+				Console.WriteLine( e.ToString() );
+				return 1 ;
+			}
+		}
 
-namespace GeneXus.Programs
-{
-   public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, GeneXus.Utils.IGxSilentTrn
-   {
-      protected void ZM0173( short GX_JID )
-      {
-         if ( ( GX_JID == 15 ) || ( GX_JID == 0 ) )
-         {
-            Z4FEIDDocTipoCFE = A4FEIDDocTipoCFE;
-            Z5FEIDDocSerie = A5FEIDDocSerie;
-            Z6FEIDDocNro = A6FEIDDocNro;
-            Z571FEIDDocNroInterno = A571FEIDDocNroInterno;
-            Z7FEIDDocFchEmis = A7FEIDDocFchEmis;
-            Z572FEIDDocFchValor = A572FEIDDocFchValor;
-            Z8FEIDDocTipoTraslado = A8FEIDDocTipoTraslado;
-            Z520FEIDDOCIndPropiedadType = A520FEIDDOCIndPropiedadType;
-            Z521FEIDDOCTipoDocProp = A521FEIDDOCTipoDocProp;
-            Z522FEIDDOCCodPaisProp = A522FEIDDOCCodPaisProp;
-            Z523FEIDDOCDocProp = A523FEIDDOCDocProp;
-            Z524FEIDDOCDocPropExt = A524FEIDDOCDocPropExt;
-            Z525FEIDDOCRznSocType = A525FEIDDOCRznSocType;
-            Z9FEIDDocPeriodoDesde = A9FEIDDocPeriodoDesde;
-            Z10FEIDDocPeriodoHasta = A10FEIDDocPeriodoHasta;
-            Z11FEIDDocMntBruto = A11FEIDDocMntBruto;
-            Z12FEIDDocFmaPago = A12FEIDDocFmaPago;
-            Z13FEIDDocFchVenc = A13FEIDDocFchVenc;
-            Z311FEIDDocClauVenta = A311FEIDDocClauVenta;
-            Z312FEIDDocModVenta = A312FEIDDocModVenta;
-            Z313FEIDDocViaTransp = A313FEIDDocViaTransp;
-            Z435FEIDDocInfoAdicionalDoc = A435FEIDDocInfoAdicionalDoc;
-            Z516FEIDDOCIndIVAalDiaType = A516FEIDDOCIndIVAalDiaType;
-            Z517FEIDDOCSecProf = A517FEIDDOCSecProf;
-            Z518FEIDDOCIndPagCta3ros = A518FEIDDOCIndPagCta3ros;
-            Z519FEIDDOCIndCobPropia = A519FEIDDOCIndCobPropia;
-            Z14FEEMIRUCEmisor = A14FEEMIRUCEmisor;
-            Z15FEEMIRznSoc = A15FEEMIRznSoc;
-            Z16FEEMINomComercial = A16FEEMINomComercial;
-            Z17FEEMIGiroEmis = A17FEEMIGiroEmis;
-            Z19FEEMICorreoEmisor = A19FEEMICorreoEmisor;
-            Z20FEEMIEmiSucursal = A20FEEMIEmiSucursal;
-            Z21FEEMICdgDGISucur = A21FEEMICdgDGISucur;
-            Z22FEEMIDomFiscal = A22FEEMIDomFiscal;
-            Z23FEEMICiudad = A23FEEMICiudad;
-            Z24FEEMIDepartamento = A24FEEMIDepartamento;
-            Z436FEEMIInfoAdicionalEmisor = A436FEEMIInfoAdicionalEmisor;
-            Z25FERECTipoDocRecep = A25FERECTipoDocRecep;
-            Z26FERECCodPaisRecep = A26FERECCodPaisRecep;
-            Z27FERECDocRecep = A27FERECDocRecep;
-            Z28FERECRznSocRecep = A28FERECRznSocRecep;
-            Z29FERECDirRecep = A29FERECDirRecep;
-            Z30FERECCiudadRecep = A30FERECCiudadRecep;
-            Z31FERECDeptoRecep = A31FERECDeptoRecep;
-            Z296FERECPaisRecep = A296FERECPaisRecep;
-            Z32FERECCP = A32FERECCP;
-            Z33FERECInfoAdicional = A33FERECInfoAdicional;
-            Z297FERECLugarDestEnt = A297FERECLugarDestEnt;
-            Z298FERECCompraId = A298FERECCompraId;
-            Z34FETOTTpoMoneda = A34FETOTTpoMoneda;
-            Z35FETOTTpoCambio = A35FETOTTpoCambio;
-            Z36FETOTMntNoGrv = A36FETOTMntNoGrv;
-            Z37FETOTMntExpoyAsim = A37FETOTMntExpoyAsim;
-            Z38FETOTMntImpuestoPerc = A38FETOTMntImpuestoPerc;
-            Z39FETOTMntIVaenSusp = A39FETOTMntIVaenSusp;
-            Z40FETOTMntNetoIvaTasaMin = A40FETOTMntNetoIvaTasaMin;
-            Z41FETOTMntNetoIVATasaBasica = A41FETOTMntNetoIVATasaBasica;
-            Z42FETOTMntNetoIVAOtra = A42FETOTMntNetoIVAOtra;
-            Z43FETOTIVATasaMin = A43FETOTIVATasaMin;
-            Z44FETOTIVATasaBasica = A44FETOTIVATasaBasica;
-            Z45FETOTMntIVATasaMin = A45FETOTMntIVATasaMin;
-            Z46FETOTMntIVATasaBasica = A46FETOTMntIVATasaBasica;
-            Z47FETOTMntIVAOtra = A47FETOTMntIVAOtra;
-            Z48FETOTMntTotal = A48FETOTMntTotal;
-            Z49FETOTMntTotRetenido = A49FETOTMntTotRetenido;
-            Z433FETOTMntTotCredFisc = A433FETOTMntTotCredFisc;
-            Z50FETOTCantLinDet = A50FETOTCantLinDet;
-            Z54FETOTMontoNF = A54FETOTMontoNF;
-            Z55FETOTMntPagar = A55FETOTMntPagar;
-            Z102FECabTmstFirma = A102FECabTmstFirma;
-            Z103FECabEstadoFactura = A103FECabEstadoFactura;
-            Z224FECabAptaResumen = A224FECabAptaResumen;
-            Z104FECabFechaResumen = A104FECabFechaResumen;
-            Z225FECabSuperaTope = A225FECabSuperaTope;
-            Z107FECAENA = A107FECAENA;
-            Z105FECAEDnro = A105FECAEDnro;
-            Z106FECAEHnro = A106FECAEHnro;
-            Z108FECAEFA = A108FECAEFA;
-            Z109FECAEFVD = A109FECAEFVD;
-            Z527FECAEEspecial = A527FECAEEspecial;
-            Z528FECAECausalCAEEsp = A528FECAECausalCAEEsp;
-            Z403FECFRucEmisor = A403FECFRucEmisor;
-            Z404FECFTipoDocMdte = A404FECFTipoDocMdte;
-            Z405FECFPais = A405FECFPais;
-            Z406FECFDocMdte = A406FECFDocMdte;
-            Z407FECFNombreMdte = A407FECFNombreMdte;
-            Z154FEError = A154FEError;
-            Z340FENroOrdId = A340FENroOrdId;
-            Z341FENroOrdIdEE = A341FENroOrdIdEE;
-            Z179FEAdenda = A179FEAdenda;
-            Z180FECorreoReceptor = A180FECorreoReceptor;
-            Z231FEHash = A231FEHash;
-            Z259FEQRLink = A259FEQRLink;
-            Z232FEEstadoEntreEmpresas = A232FEEstadoEntreEmpresas;
-            Z310FEFacturaEsExterna = A310FEFacturaEsExterna;
-            Z426FECorreoReceptorPDF = A426FECorreoReceptorPDF;
-            Z427FECorreoReceptorPDFEnviado = A427FECorreoReceptorPDFEnviado;
-            Z428FECorreoReceptorMailMensajeID = A428FECorreoReceptorMailMensajeID;
-            Z321FEFacturaIdUnico = A321FEFacturaIdUnico;
-            Z324FEFacturaSincronizada = A324FEFacturaSincronizada;
-            Z493FEFacturaSincornizadaInstalaci = A493FEFacturaSincornizadaInstalaci;
-            Z344FEFinInterfase = A344FEFinInterfase;
-            Z378FEIDUnico = A378FEIDUnico;
-            Z384FERespuestaConfirmada = A384FERespuestaConfirmada;
-            Z494FECompSolucionado = A494FECompSolucionado;
-            Z495FEIDDocOriginalTipoCFE = A495FEIDDocOriginalTipoCFE;
-            Z496FEIDDocOriginalSerie = A496FEIDDocOriginalSerie;
-            Z497FEIDDocOriginalNro = A497FEIDDocOriginalNro;
-            Z500FECARUCEmisor = A500FECARUCEmisor;
-            Z501FECATipoDocMdte = A501FECATipoDocMdte;
-            Z502FECAPais = A502FECAPais;
-            Z503FECADocMdte = A503FECADocMdte;
-            Z504FECANombreMdte = A504FECANombreMdte;
-            Z505FECAEncriptada = A505FECAEncriptada;
-            Z512FECertificadoThumbPrint = A512FECertificadoThumbPrint;
-            Z513FEFacturaEnUso = A513FEFacturaEnUso;
-            Z542FEFacturaEstacionTrabajo = A542FEFacturaEstacionTrabajo;
-            Z543FEFacturaUsuarioGenera = A543FEFacturaUsuarioGenera;
-            Z157SobreId = A157SobreId;
-            Z236SobreEEId = A236SobreEEId;
-            Z18FEEMITelefono = A18FEEMITelefono;
-            Z164TOTRetencPercepsId = A164TOTRetencPercepsId;
-            Z52TOTCodRet = A52TOTCodRet;
-            Z53TOTValRetPerc = A53TOTValRetPerc;
-            Z56DETNroLinDet = A56DETNroLinDet;
-            Z165DETCodItemId = A165DETCodItemId;
-            Z57DETTpoCod = A57DETTpoCod;
-            Z58DETCod = A58DETCod;
-            Z59DETIndFact = A59DETIndFact;
-            Z60DETIndAgenteResp = A60DETIndAgenteResp;
-            Z61DETNomItem = A61DETNomItem;
-            Z62DETDscItem = A62DETDscItem;
-            Z63DETCantidad = A63DETCantidad;
-            Z64DETUniMed = A64DETUniMed;
-            Z65DETPrecioUnitario = A65DETPrecioUnitario;
-            Z66DETDescuentoPct = A66DETDescuentoPct;
-            Z67DETDescuentoMonto = A67DETDescuentoMonto;
-            Z166DETDescId = A166DETDescId;
-            Z68DETDescTipo = A68DETDescTipo;
-            Z69DETDescVal = A69DETDescVal;
-            Z70DETRecargoPct = A70DETRecargoPct;
-            Z71DETRecargoMnt = A71DETRecargoMnt;
-            Z167DetRecargoId = A167DetRecargoId;
-            Z72DETRecargoTipo = A72DETRecargoTipo;
-            Z73DETRecargoVal = A73DETRecargoVal;
-            Z168DetRetPercId = A168DetRetPercId;
-            Z74DETCodRet = A74DETCodRet;
-            Z75DETTasa = A75DETTasa;
-            Z76DETMntSujetoaRet = A76DETMntSujetoaRet;
-            Z526DETInfoAdicionalRet = A526DETInfoAdicionalRet;
-            Z77DETValRetPerc = A77DETValRetPerc;
-            Z78DETMontoItem = A78DETMontoItem;
-            Z79SUBNroSTI = A79SUBNroSTI;
-            Z80SUBGlosaSTI = A80SUBGlosaSTI;
-            Z81SUBOrdenSTI = A81SUBOrdenSTI;
-            Z82SUBValSubtotSTI = A82SUBValSubtotSTI;
-            Z83DRGNroLinDR = A83DRGNroLinDR;
-            Z84DRGTpoMovDR = A84DRGTpoMovDR;
-            Z85DRGTpoDR = A85DRGTpoDR;
-            Z86DRGCodDR = A86DRGCodDR;
-            Z87DRGGlosaDR = A87DRGGlosaDR;
-            Z88DRGValorDR = A88DRGValorDR;
-            Z89DRGIndFactDR = A89DRGIndFactDR;
-            Z90MPNroLinMP = A90MPNroLinMP;
-            Z91MPCodMP = A91MPCodMP;
-            Z92MPGlosaMP = A92MPGlosaMP;
-            Z93MPOrdenMP = A93MPOrdenMP;
-            Z94MPValorPago = A94MPValorPago;
-            Z95REFNroLinRef = A95REFNroLinRef;
-            Z96REFIndGlobal = A96REFIndGlobal;
-            Z97REFTpoDocRef = A97REFTpoDocRef;
-            Z98REFSerie = A98REFSerie;
-            Z99REFNroCFERef = A99REFNroCFERef;
-            Z100REFRazonRef = A100REFRazonRef;
-            Z101REFFechaCFEref = A101REFFechaCFEref;
-            Z221FERechazoMotivo = A221FERechazoMotivo;
-            Z222FERechazoGlosa = A222FERechazoGlosa;
-            Z301FERechazoDescripcion = A301FERechazoDescripcion;
-            Z246FERechazoEEMotivo = A246FERechazoEEMotivo;
-            Z247FERechazoEEGlosa = A247FERechazoEEGlosa;
-            Z302FERechazoEEDescripcion = A302FERechazoEEDescripcion;
-         }
-         if ( ( GX_JID == 16 ) || ( GX_JID == 0 ) )
-         {
-            Z18FEEMITelefono = A18FEEMITelefono;
-            Z164TOTRetencPercepsId = A164TOTRetencPercepsId;
-            Z52TOTCodRet = A52TOTCodRet;
-            Z53TOTValRetPerc = A53TOTValRetPerc;
-            Z56DETNroLinDet = A56DETNroLinDet;
-            Z165DETCodItemId = A165DETCodItemId;
-            Z57DETTpoCod = A57DETTpoCod;
-            Z58DETCod = A58DETCod;
-            Z59DETIndFact = A59DETIndFact;
-            Z60DETIndAgenteResp = A60DETIndAgenteResp;
-            Z61DETNomItem = A61DETNomItem;
-            Z62DETDscItem = A62DETDscItem;
-            Z63DETCantidad = A63DETCantidad;
-            Z64DETUniMed = A64DETUniMed;
-            Z65DETPrecioUnitario = A65DETPrecioUnitario;
-            Z66DETDescuentoPct = A66DETDescuentoPct;
-            Z67DETDescuentoMonto = A67DETDescuentoMonto;
-            Z166DETDescId = A166DETDescId;
-            Z68DETDescTipo = A68DETDescTipo;
-            Z69DETDescVal = A69DETDescVal;
-            Z70DETRecargoPct = A70DETRecargoPct;
-            Z71DETRecargoMnt = A71DETRecargoMnt;
-            Z167DetRecargoId = A167DetRecargoId;
-            Z72DETRecargoTipo = A72DETRecargoTipo;
-            Z73DETRecargoVal = A73DETRecargoVal;
-            Z168DetRetPercId = A168DetRetPercId;
-            Z74DETCodRet = A74DETCodRet;
-            Z75DETTasa = A75DETTasa;
-            Z76DETMntSujetoaRet = A76DETMntSujetoaRet;
-            Z526DETInfoAdicionalRet = A526DETInfoAdicionalRet;
-            Z77DETValRetPerc = A77DETValRetPerc;
-            Z78DETMontoItem = A78DETMontoItem;
-            Z79SUBNroSTI = A79SUBNroSTI;
-            Z80SUBGlosaSTI = A80SUBGlosaSTI;
-            Z81SUBOrdenSTI = A81SUBOrdenSTI;
-            Z82SUBValSubtotSTI = A82SUBValSubtotSTI;
-            Z83DRGNroLinDR = A83DRGNroLinDR;
-            Z84DRGTpoMovDR = A84DRGTpoMovDR;
-            Z85DRGTpoDR = A85DRGTpoDR;
-            Z86DRGCodDR = A86DRGCodDR;
-            Z87DRGGlosaDR = A87DRGGlosaDR;
-            Z88DRGValorDR = A88DRGValorDR;
-            Z89DRGIndFactDR = A89DRGIndFactDR;
-            Z90MPNroLinMP = A90MPNroLinMP;
-            Z91MPCodMP = A91MPCodMP;
-            Z92MPGlosaMP = A92MPGlosaMP;
-            Z93MPOrdenMP = A93MPOrdenMP;
-            Z94MPValorPago = A94MPValorPago;
-            Z95REFNroLinRef = A95REFNroLinRef;
-            Z96REFIndGlobal = A96REFIndGlobal;
-            Z97REFTpoDocRef = A97REFTpoDocRef;
-            Z98REFSerie = A98REFSerie;
-            Z99REFNroCFERef = A99REFNroCFERef;
-            Z100REFRazonRef = A100REFRazonRef;
-            Z101REFFechaCFEref = A101REFFechaCFEref;
-            Z221FERechazoMotivo = A221FERechazoMotivo;
-            Z222FERechazoGlosa = A222FERechazoGlosa;
-            Z301FERechazoDescripcion = A301FERechazoDescripcion;
-            Z246FERechazoEEMotivo = A246FERechazoEEMotivo;
-            Z247FERechazoEEGlosa = A247FERechazoEEGlosa;
-            Z302FERechazoEEDescripcion = A302FERechazoEEDescripcion;
-         }
-         if ( ( GX_JID == 17 ) || ( GX_JID == 0 ) )
-         {
-            Z18FEEMITelefono = A18FEEMITelefono;
-            Z164TOTRetencPercepsId = A164TOTRetencPercepsId;
-            Z52TOTCodRet = A52TOTCodRet;
-            Z53TOTValRetPerc = A53TOTValRetPerc;
-            Z56DETNroLinDet = A56DETNroLinDet;
-            Z165DETCodItemId = A165DETCodItemId;
-            Z57DETTpoCod = A57DETTpoCod;
-            Z58DETCod = A58DETCod;
-            Z59DETIndFact = A59DETIndFact;
-            Z60DETIndAgenteResp = A60DETIndAgenteResp;
-            Z61DETNomItem = A61DETNomItem;
-            Z62DETDscItem = A62DETDscItem;
-            Z63DETCantidad = A63DETCantidad;
-            Z64DETUniMed = A64DETUniMed;
-            Z65DETPrecioUnitario = A65DETPrecioUnitario;
-            Z66DETDescuentoPct = A66DETDescuentoPct;
-            Z67DETDescuentoMonto = A67DETDescuentoMonto;
-            Z166DETDescId = A166DETDescId;
-            Z68DETDescTipo = A68DETDescTipo;
-            Z69DETDescVal = A69DETDescVal;
-            Z70DETRecargoPct = A70DETRecargoPct;
-            Z71DETRecargoMnt = A71DETRecargoMnt;
-            Z167DetRecargoId = A167DetRecargoId;
-            Z72DETRecargoTipo = A72DETRecargoTipo;
-            Z73DETRecargoVal = A73DETRecargoVal;
-            Z168DetRetPercId = A168DetRetPercId;
-            Z74DETCodRet = A74DETCodRet;
-            Z75DETTasa = A75DETTasa;
-            Z76DETMntSujetoaRet = A76DETMntSujetoaRet;
-            Z526DETInfoAdicionalRet = A526DETInfoAdicionalRet;
-            Z77DETValRetPerc = A77DETValRetPerc;
-            Z78DETMontoItem = A78DETMontoItem;
-            Z79SUBNroSTI = A79SUBNroSTI;
-            Z80SUBGlosaSTI = A80SUBGlosaSTI;
-            Z81SUBOrdenSTI = A81SUBOrdenSTI;
-            Z82SUBValSubtotSTI = A82SUBValSubtotSTI;
-            Z83DRGNroLinDR = A83DRGNroLinDR;
-            Z84DRGTpoMovDR = A84DRGTpoMovDR;
-            Z85DRGTpoDR = A85DRGTpoDR;
-            Z86DRGCodDR = A86DRGCodDR;
-            Z87DRGGlosaDR = A87DRGGlosaDR;
-            Z88DRGValorDR = A88DRGValorDR;
-            Z89DRGIndFactDR = A89DRGIndFactDR;
-            Z90MPNroLinMP = A90MPNroLinMP;
-            Z91MPCodMP = A91MPCodMP;
-            Z92MPGlosaMP = A92MPGlosaMP;
-            Z93MPOrdenMP = A93MPOrdenMP;
-            Z94MPValorPago = A94MPValorPago;
-            Z95REFNroLinRef = A95REFNroLinRef;
-            Z96REFIndGlobal = A96REFIndGlobal;
-            Z97REFTpoDocRef = A97REFTpoDocRef;
-            Z98REFSerie = A98REFSerie;
-            Z99REFNroCFERef = A99REFNroCFERef;
-            Z100REFRazonRef = A100REFRazonRef;
-            Z101REFFechaCFEref = A101REFFechaCFEref;
-            Z221FERechazoMotivo = A221FERechazoMotivo;
-            Z222FERechazoGlosa = A222FERechazoGlosa;
-            Z301FERechazoDescripcion = A301FERechazoDescripcion;
-            Z246FERechazoEEMotivo = A246FERechazoEEMotivo;
-            Z247FERechazoEEGlosa = A247FERechazoEEGlosa;
-            Z302FERechazoEEDescripcion = A302FERechazoEEDescripcion;
-         }
-         if ( ( GX_JID == 18 ) || ( GX_JID == 0 ) )
-         {
-            Z18FEEMITelefono = A18FEEMITelefono;
-            Z164TOTRetencPercepsId = A164TOTRetencPercepsId;
-            Z52TOTCodRet = A52TOTCodRet;
-            Z53TOTValRetPerc = A53TOTValRetPerc;
-            Z56DETNroLinDet = A56DETNroLinDet;
-            Z165DETCodItemId = A165DETCodItemId;
-            Z57DETTpoCod = A57DETTpoCod;
-            Z58DETCod = A58DETCod;
-            Z59DETIndFact = A59DETIndFact;
-            Z60DETIndAgenteResp = A60DETIndAgenteResp;
-            Z61DETNomItem = A61DETNomItem;
-            Z62DETDscItem = A62DETDscItem;
-            Z63DETCantidad = A63DETCantidad;
-            Z64DETUniMed = A64DETUniMed;
-            Z65DETPrecioUnitario = A65DETPrecioUnitario;
-            Z66DETDescuentoPct = A66DETDescuentoPct;
-            Z67DETDescuentoMonto = A67DETDescuentoMonto;
-            Z166DETDescId = A166DETDescId;
-            Z68DETDescTipo = A68DETDescTipo;
-            Z69DETDescVal = A69DETDescVal;
-            Z70DETRecargoPct = A70DETRecargoPct;
-            Z71DETRecargoMnt = A71DETRecargoMnt;
-            Z167DetRecargoId = A167DetRecargoId;
-            Z72DETRecargoTipo = A72DETRecargoTipo;
-            Z73DETRecargoVal = A73DETRecargoVal;
-            Z168DetRetPercId = A168DetRetPercId;
-            Z74DETCodRet = A74DETCodRet;
-            Z75DETTasa = A75DETTasa;
-            Z76DETMntSujetoaRet = A76DETMntSujetoaRet;
-            Z526DETInfoAdicionalRet = A526DETInfoAdicionalRet;
-            Z77DETValRetPerc = A77DETValRetPerc;
-            Z78DETMontoItem = A78DETMontoItem;
-            Z79SUBNroSTI = A79SUBNroSTI;
-            Z80SUBGlosaSTI = A80SUBGlosaSTI;
-            Z81SUBOrdenSTI = A81SUBOrdenSTI;
-            Z82SUBValSubtotSTI = A82SUBValSubtotSTI;
-            Z83DRGNroLinDR = A83DRGNroLinDR;
-            Z84DRGTpoMovDR = A84DRGTpoMovDR;
-            Z85DRGTpoDR = A85DRGTpoDR;
-            Z86DRGCodDR = A86DRGCodDR;
-            Z87DRGGlosaDR = A87DRGGlosaDR;
-            Z88DRGValorDR = A88DRGValorDR;
-            Z89DRGIndFactDR = A89DRGIndFactDR;
-            Z90MPNroLinMP = A90MPNroLinMP;
-            Z91MPCodMP = A91MPCodMP;
-            Z92MPGlosaMP = A92MPGlosaMP;
-            Z93MPOrdenMP = A93MPOrdenMP;
-            Z94MPValorPago = A94MPValorPago;
-            Z95REFNroLinRef = A95REFNroLinRef;
-            Z96REFIndGlobal = A96REFIndGlobal;
-            Z97REFTpoDocRef = A97REFTpoDocRef;
-            Z98REFSerie = A98REFSerie;
-            Z99REFNroCFERef = A99REFNroCFERef;
-            Z100REFRazonRef = A100REFRazonRef;
-            Z101REFFechaCFEref = A101REFFechaCFEref;
-            Z221FERechazoMotivo = A221FERechazoMotivo;
-            Z222FERechazoGlosa = A222FERechazoGlosa;
-            Z301FERechazoDescripcion = A301FERechazoDescripcion;
-            Z246FERechazoEEMotivo = A246FERechazoEEMotivo;
-            Z247FERechazoEEGlosa = A247FERechazoEEGlosa;
-            Z302FERechazoEEDescripcion = A302FERechazoEEDescripcion;
-         }
-         if ( GX_JID == -15 )
-         {
-            Z420FEPDF = A420FEPDF;
-            Z426FECorreoReceptorPDF = A426FECorreoReceptorPDF;
-            Z427FECorreoReceptorPDFEnviado = A427FECorreoReceptorPDFEnviado;
-            Z428FECorreoReceptorMailMensajeID = A428FECorreoReceptorMailMensajeID;
-            Z321FEFacturaIdUnico = A321FEFacturaIdUnico;
-            Z324FEFacturaSincronizada = A324FEFacturaSincronizada;
-            Z493FEFacturaSincornizadaInstalaci = A493FEFacturaSincornizadaInstalaci;
-            Z344FEFinInterfase = A344FEFinInterfase;
-            Z378FEIDUnico = A378FEIDUnico;
-            Z384FERespuestaConfirmada = A384FERespuestaConfirmada;
-            Z494FECompSolucionado = A494FECompSolucionado;
-            Z495FEIDDocOriginalTipoCFE = A495FEIDDocOriginalTipoCFE;
-            Z496FEIDDocOriginalSerie = A496FEIDDocOriginalSerie;
-            Z497FEIDDocOriginalNro = A497FEIDDocOriginalNro;
-            Z500FECARUCEmisor = A500FECARUCEmisor;
-            Z501FECATipoDocMdte = A501FECATipoDocMdte;
-            Z502FECAPais = A502FECAPais;
-            Z503FECADocMdte = A503FECADocMdte;
-            Z504FECANombreMdte = A504FECANombreMdte;
-            Z505FECAEncriptada = A505FECAEncriptada;
-            Z512FECertificadoThumbPrint = A512FECertificadoThumbPrint;
-            Z513FEFacturaEnUso = A513FEFacturaEnUso;
-            Z542FEFacturaEstacionTrabajo = A542FEFacturaEstacionTrabajo;
-            Z543FEFacturaUsuarioGenera = A543FEFacturaUsuarioGenera;
-            Z315FEQRImageName = A315FEQRImageName;
-            Z422FEPDFType = A422FEPDFType;
-            Z316FEQRImageType = A316FEQRImageType;
-            Z421FEPDFName = A421FEPDFName;
-            Z1EmpresaId = A1EmpresaId;
-            Z157SobreId = A157SobreId;
-            Z236SobreEEId = A236SobreEEId;
-            Z2FEFechaAlta = A2FEFechaAlta;
-            Z3FECabId = A3FECabId;
-            Z4FEIDDocTipoCFE = A4FEIDDocTipoCFE;
-            Z5FEIDDocSerie = A5FEIDDocSerie;
-            Z6FEIDDocNro = A6FEIDDocNro;
-            Z571FEIDDocNroInterno = A571FEIDDocNroInterno;
-            Z7FEIDDocFchEmis = A7FEIDDocFchEmis;
-            Z572FEIDDocFchValor = A572FEIDDocFchValor;
-            Z8FEIDDocTipoTraslado = A8FEIDDocTipoTraslado;
-            Z520FEIDDOCIndPropiedadType = A520FEIDDOCIndPropiedadType;
-            Z521FEIDDOCTipoDocProp = A521FEIDDOCTipoDocProp;
-            Z522FEIDDOCCodPaisProp = A522FEIDDOCCodPaisProp;
-            Z523FEIDDOCDocProp = A523FEIDDOCDocProp;
-            Z524FEIDDOCDocPropExt = A524FEIDDOCDocPropExt;
-            Z525FEIDDOCRznSocType = A525FEIDDOCRznSocType;
-            Z9FEIDDocPeriodoDesde = A9FEIDDocPeriodoDesde;
-            Z10FEIDDocPeriodoHasta = A10FEIDDocPeriodoHasta;
-            Z11FEIDDocMntBruto = A11FEIDDocMntBruto;
-            Z12FEIDDocFmaPago = A12FEIDDocFmaPago;
-            Z13FEIDDocFchVenc = A13FEIDDocFchVenc;
-            Z311FEIDDocClauVenta = A311FEIDDocClauVenta;
-            Z312FEIDDocModVenta = A312FEIDDocModVenta;
-            Z313FEIDDocViaTransp = A313FEIDDocViaTransp;
-            Z435FEIDDocInfoAdicionalDoc = A435FEIDDocInfoAdicionalDoc;
-            Z516FEIDDOCIndIVAalDiaType = A516FEIDDOCIndIVAalDiaType;
-            Z517FEIDDOCSecProf = A517FEIDDOCSecProf;
-            Z518FEIDDOCIndPagCta3ros = A518FEIDDOCIndPagCta3ros;
-            Z519FEIDDOCIndCobPropia = A519FEIDDOCIndCobPropia;
-            Z14FEEMIRUCEmisor = A14FEEMIRUCEmisor;
-            Z15FEEMIRznSoc = A15FEEMIRznSoc;
-            Z16FEEMINomComercial = A16FEEMINomComercial;
-            Z17FEEMIGiroEmis = A17FEEMIGiroEmis;
-            Z19FEEMICorreoEmisor = A19FEEMICorreoEmisor;
-            Z20FEEMIEmiSucursal = A20FEEMIEmiSucursal;
-            Z21FEEMICdgDGISucur = A21FEEMICdgDGISucur;
-            Z22FEEMIDomFiscal = A22FEEMIDomFiscal;
-            Z23FEEMICiudad = A23FEEMICiudad;
-            Z24FEEMIDepartamento = A24FEEMIDepartamento;
-            Z436FEEMIInfoAdicionalEmisor = A436FEEMIInfoAdicionalEmisor;
-            Z25FERECTipoDocRecep = A25FERECTipoDocRecep;
-            Z26FERECCodPaisRecep = A26FERECCodPaisRecep;
-            Z27FERECDocRecep = A27FERECDocRecep;
-            Z28FERECRznSocRecep = A28FERECRznSocRecep;
-            Z29FERECDirRecep = A29FERECDirRecep;
-            Z30FERECCiudadRecep = A30FERECCiudadRecep;
-            Z31FERECDeptoRecep = A31FERECDeptoRecep;
-            Z296FERECPaisRecep = A296FERECPaisRecep;
-            Z32FERECCP = A32FERECCP;
-            Z33FERECInfoAdicional = A33FERECInfoAdicional;
-            Z297FERECLugarDestEnt = A297FERECLugarDestEnt;
-            Z298FERECCompraId = A298FERECCompraId;
-            Z34FETOTTpoMoneda = A34FETOTTpoMoneda;
-            Z35FETOTTpoCambio = A35FETOTTpoCambio;
-            Z36FETOTMntNoGrv = A36FETOTMntNoGrv;
-            Z37FETOTMntExpoyAsim = A37FETOTMntExpoyAsim;
-            Z38FETOTMntImpuestoPerc = A38FETOTMntImpuestoPerc;
-            Z39FETOTMntIVaenSusp = A39FETOTMntIVaenSusp;
-            Z40FETOTMntNetoIvaTasaMin = A40FETOTMntNetoIvaTasaMin;
-            Z41FETOTMntNetoIVATasaBasica = A41FETOTMntNetoIVATasaBasica;
-            Z42FETOTMntNetoIVAOtra = A42FETOTMntNetoIVAOtra;
-            Z43FETOTIVATasaMin = A43FETOTIVATasaMin;
-            Z44FETOTIVATasaBasica = A44FETOTIVATasaBasica;
-            Z45FETOTMntIVATasaMin = A45FETOTMntIVATasaMin;
-            Z46FETOTMntIVATasaBasica = A46FETOTMntIVATasaBasica;
-            Z47FETOTMntIVAOtra = A47FETOTMntIVAOtra;
-            Z48FETOTMntTotal = A48FETOTMntTotal;
-            Z49FETOTMntTotRetenido = A49FETOTMntTotRetenido;
-            Z433FETOTMntTotCredFisc = A433FETOTMntTotCredFisc;
-            Z50FETOTCantLinDet = A50FETOTCantLinDet;
-            Z54FETOTMontoNF = A54FETOTMontoNF;
-            Z55FETOTMntPagar = A55FETOTMntPagar;
-            Z102FECabTmstFirma = A102FECabTmstFirma;
-            Z103FECabEstadoFactura = A103FECabEstadoFactura;
-            Z224FECabAptaResumen = A224FECabAptaResumen;
-            Z104FECabFechaResumen = A104FECabFechaResumen;
-            Z225FECabSuperaTope = A225FECabSuperaTope;
-            Z107FECAENA = A107FECAENA;
-            Z105FECAEDnro = A105FECAEDnro;
-            Z106FECAEHnro = A106FECAEHnro;
-            Z108FECAEFA = A108FECAEFA;
-            Z109FECAEFVD = A109FECAEFVD;
-            Z527FECAEEspecial = A527FECAEEspecial;
-            Z528FECAECausalCAEEsp = A528FECAECausalCAEEsp;
-            Z403FECFRucEmisor = A403FECFRucEmisor;
-            Z404FECFTipoDocMdte = A404FECFTipoDocMdte;
-            Z405FECFPais = A405FECFPais;
-            Z406FECFDocMdte = A406FECFDocMdte;
-            Z407FECFNombreMdte = A407FECFNombreMdte;
-            Z154FEError = A154FEError;
-            Z156FEXMLFirmadoSinSobre = A156FEXMLFirmadoSinSobre;
-            Z209FEXMLFirmadoSinSobreAdenda = A209FEXMLFirmadoSinSobreAdenda;
-            Z340FENroOrdId = A340FENroOrdId;
-            Z341FENroOrdIdEE = A341FENroOrdIdEE;
-            Z179FEAdenda = A179FEAdenda;
-            Z180FECorreoReceptor = A180FECorreoReceptor;
-            Z231FEHash = A231FEHash;
-            Z259FEQRLink = A259FEQRLink;
-            Z232FEEstadoEntreEmpresas = A232FEEstadoEntreEmpresas;
-            Z310FEFacturaEsExterna = A310FEFacturaEsExterna;
-            Z314FEQRImage = A314FEQRImage;
-         }
-      }
-   }
+		public int MainImpl( string[] args )
+		{
+			long aP0_EmpresaId = 0 ;
+			DateTime aP1_FEFechaAlta = DateTime.MinValue ;
+			if ( ( args.Length != 2 ) || ! long.TryParse( args[0], out aP0_EmpresaId) || ! DateTime.TryParseExact( args[1], "yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out aP1_FEFechaAlta) )
+			{
+				Console.Error.WriteLine( "Uso: aprocesartabladecomprobantesfirmados <EmpresaId> <fecha yyyy-mm-dd>");
+				return 2 ;
+			}
+			execute( aP0_EmpresaId, aP1_FEFechaAlta);
+			return 0 ;
+		}
+
+		public aprocesartabladecomprobantesfirmados( )
+		{
+			context = new GxContext( );
+			DataStoreUtil.LoadDataStores(context);
+			dsDefault = context.GetDataStore("Default");
+			IsMain = true;
+			context.SetDefaultTheme("Classic");
+		}
+
+		public aprocesartabladecomprobantesfirmados( IGxContext context )
+		{
+			this.context = context;
+			IsMain = false;
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public void release( )
+		{
+		}
+
+		public void execute( long aP0_EmpresaId ,
+							 DateTime aP1_FEFechaAlta )
+		{
+			this.AV8EmpresaId = aP0_EmpresaId;
+			this.AV9FEFechaAlta = aP1_FEFechaAlta;
+			initialize();
+			executePrivate();
+		}
+
+		void executePrivate( )
+		{
+			/* Using cursor P002V2 */
+			pr_default.execute(0, new Object[] {AV8EmpresaId, AV9FEFechaAlta});
+			while ( (pr_default.getStatus(0) != 101) )
+			{
+				A103FECabEstadoFactura = P002V2_A103FECabEstadoFactura[0];
+				n103FECabEstadoFactura = P002V2_n103FECabEstadoFactura[0];
+				A3FECabId = P002V2_A3FECabId[0];
+				A2FEFechaAlta = P002V2_A2FEFechaAlta[0];
+				A1EmpresaId = P002V2_A1EmpresaId[0];
+				GXt_char1 = "";
+				GXt_boolean2 = false;
+				new prcvalidadatos(context ).execute(  A1EmpresaId,  A2FEFechaAlta,  A3FECabId, out  GXt_char1, out  GXt_boolean2) ;
+				AV10errDescription = GXt_char1;
+				AV11error = GXt_boolean2;
+				if ( AV11error )
+				{
+					Console.WriteLine( StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 10, 0))+" "+AV10errDescription);
+					AV12FacturaElectronica = new SdtFacturaElectronica(context);
+					AV12FacturaElectronica.Load(A1EmpresaId, A2FEFechaAlta, A3FECabId);
+					AV12FacturaElectronica.gxTpr_Fecabestadofactura = "ER";
+					AV12FacturaElectronica.gxTpr_Feerror = AV10errDescription;
+					AV12FacturaElectronica.Save();
+					if ( AV12FacturaElectronica.Success() )
+					{
+						context.CommitDataStores( "ProcesarTablaDeComprobantesFirmados");
+					}
+					else
+					{
+						context.RollbackDataStores( "ProcesarTablaDeComprobantesFirmados");
+						AV13Messages = AV12FacturaElectronica.GetMessages();
+						AV14GXV1 = 1;
+						while ( AV14GXV1 <= AV13Messages.ItemCount )
+						{
+							Console.WriteLine( AV13Messages.getItemText(AV14GXV1));
+							AV14GXV1 = (int)(AV14GXV1+1);
+						}
+					}
+				}
+				else
+				{
+					Console.WriteLine( StringUtil.Trim( StringUtil.Str( (decimal)(A3FECabId), 10, 0))+" OK");
+				}
+				pr_default.readNext(0);
+			}
+			pr_default.close(0);
+			new marcarresumencomopendiente(context ).execute(  AV8EmpresaId,  AV9FEFechaAlta) ;
+			Console.WriteLine( "Resumen del "+context.localUtil.DToC( AV9FEFechaAlta, 2, "/")+" de la empresa "+StringUtil.Trim( StringUtil.Str( (decimal)(AV8EmpresaId), 10, 0))+" marcado como pendiente");
+			cleanup();
+		}
+
+		public void cleanup( )
+		{
+			CloseOpenCursors();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors( )
+		{
+		}
+
+		public override void initialize( )
+		{
+			scmdbuf = "";
+			P002V2_A103FECabEstadoFactura = new string[] {""} ;
+			P002V2_n103FECabEstadoFactura = new bool[] {false} ;
+			P002V2_A3FECabId = new long[1] ;
+			P002V2_A2FEFechaAlta = new DateTime[] {DateTime.MinValue} ;
+			P002V2_A1EmpresaId = new long[1] ;
+			A103FECabEstadoFactura = "";
+			A2FEFechaAlta = DateTime.MinValue;
+			GXt_char1 = "";
+			AV10errDescription = "";
+			AV12FacturaElectronica = new SdtFacturaElectronica(context);
+			AV13Messages = new msglist();
+			pr_default = new DataStoreProvider(context, new aprocesartabladecomprobantesfirmados__default(),
+				new Object[][] {
+					new Object[] {
+					P002V2_A103FECabEstadoFactura, P002V2_n103FECabEstadoFactura, P002V2_A3FECabId, P002V2_A2FEFechaAlta, P002V2_A1EmpresaId
+					}
+				}
+			);
+			context.Gx_err = 0;
+		}
+
+		private int AV14GXV1 ;
+		private long AV8EmpresaId ;
+		private long A3FECabId ;
+		private long A1EmpresaId ;
+		private string scmdbuf ;
+		private string A103FECabEstadoFactura ;
+		private string GXt_char1 ;
+		private string AV10errDescription ;
+		private DateTime AV9FEFechaAlta ;
+		private DateTime A2FEFechaAlta ;
+		private bool n103FECabEstadoFactura ;
+		private bool GXt_boolean2 ;
+		private bool AV11error ;
+		private SdtFacturaElectronica AV12FacturaElectronica ;
+		private msglist AV13Messages ;
+		private IGxDataStore dsDefault ;
+		private IDataStoreProvider pr_default ;
+		private string[] P002V2_A103FECabEstadoFactura ;
+		private bool[] P002V2_n103FECabEstadoFactura ;
+		private long[] P002V2_A3FECabId ;
+		private DateTime[] P002V2_A2FEFechaAlta ;
+		private long[] P002V2_A1EmpresaId ;
+	}
+
+	public class aprocesartabladecomprobantesfirmados__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+
+		protected void cursorDefinitions( )
+		{
+			Object[] prmP002V2;
+			prmP002V2 = new Object[] {
+			new ParDef("AV8EmpresaId",GXType.Int64,10,0) ,
+			new ParDef("AV9FEFechaAlta",GXType.Date,8,0)
+			} ;
+			def= new CursorDef[] {
+					new CursorDef("P002V2", "SELECT FECabEstadoFactura, FECabId, FEFechaAlta, EmpresaId FROM DBFECAB WHERE (EmpresaId = :AV8EmpresaId and FEFechaAlta = :AV9FEFechaAlta) AND (FECabEstadoFactura = 'FS') ORDER BY EmpresaId, FEFechaAlta, FECabId ",true, GxErrorMask.GX_NOMASK, false, this,prmP002V2,100, GxCacheFrequency.OFF ,true,false )
+			};
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						((string[]) buf[0])[0] = rslt.getVarchar(1);
+						((bool[]) buf[1])[0] = rslt.wasNull(1);
+						((long[]) buf[2])[0] = rslt.getLong(2);
+						((DateTime[]) buf[3])[0] = rslt.getGXDate(3);
+						((long[]) buf[4])[0] = rslt.getLong(4);
+						return;
+			}
+		}
+	}
+
 }
