@@ -1,5 +1,5 @@
--- Tables of ProcesarTablaDeComprobantesFirmados (PostgreSQL), in their plainest form.
--- issue 2: Empresa and the summary tables of MarcarResumenComoPendiente
+-- Tables of ProcesarTablaDeComprobantesFirmados (PostgreSQL).
+-- Empresa and the summary tables of MarcarResumenComoPendiente
 CREATE TABLE Empresa (
   EmpresaId bigint NOT NULL PRIMARY KEY,
   EmpresaRUC bigint NOT NULL
@@ -72,8 +72,7 @@ CREATE TABLE ResumenTipoCompRangoAnul (
   RepRangoAnulHasta integer NOT NULL,
   PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTipoComp, RepRangoAnulSerie, RepRangoAnulDesde)
 );
--- end issue 2
--- issue 3: PrcValidaDatos
+-- The parameters and the UI values of PrcValidaDatos
 CREATE TABLE Parametros (
   ParametroNombre varchar(40) NOT NULL PRIMARY KEY,
   ParametroValor varchar(200) NOT NULL
@@ -82,8 +81,7 @@ CREATE TABLE UnidadIndexada (
   UIFecha date NOT NULL PRIMARY KEY,
   UIValor numeric(10,4) NOT NULL
 );
--- end issue 3
--- issue 4: FacturaElectronica
+-- The tables of the business component FacturaElectronica
 CREATE TABLE DBFECAB (
   EmpresaId bigint NOT NULL,
   FEFechaAlta date NOT NULL,
@@ -371,4 +369,3 @@ CREATE TABLE FacturaElectronicaMotivoDeRecE (
   FERechazoEEDescripcion varchar(500),
   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoEEMotivo)
 );
--- end issue 4
