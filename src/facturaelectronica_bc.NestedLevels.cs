@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0174( )
       {
          nGXsfl_74_idx = 0;
-         while ( nGXsfl_74_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_EmiTelefonos>)bcFacturaElectronica.gxTpr_Emitelefonos).Count )
+         while ( nGXsfl_74_idx < bcFacturaElectronica.gxTpr_Emitelefonos.Count )
          {
             ReadRow0174( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -186,12 +186,12 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow74(((SdtFacturaElectronica_EmiTelefonos)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Emitelefonos).Item(nGXsfl_74_idx)));
+            KeyVarsToRow74((SdtFacturaElectronica_EmiTelefonos)bcFacturaElectronica.gxTpr_Emitelefonos.Item(nGXsfl_74_idx));
          }
          if ( AnyError == 0 )
          {
             nGXsfl_74_idx = 0;
-            while ( nGXsfl_74_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_EmiTelefonos>)bcFacturaElectronica.gxTpr_Emitelefonos).Count )
+            while ( nGXsfl_74_idx < bcFacturaElectronica.gxTpr_Emitelefonos.Count )
             {
                ReadRow0174( ) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -207,14 +207,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_EmiTelefonos>)bcFacturaElectronica.gxTpr_Emitelefonos).RemoveElement(nGXsfl_74_idx);
+                  bcFacturaElectronica.gxTpr_Emitelefonos.RemoveElement(nGXsfl_74_idx);
                   nGXsfl_74_idx = (short)(nGXsfl_74_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0174( ) ;
-                  VarsToRow74(((SdtFacturaElectronica_EmiTelefonos)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Emitelefonos).Item(nGXsfl_74_idx)));
+                  VarsToRow74((SdtFacturaElectronica_EmiTelefonos)bcFacturaElectronica.gxTpr_Emitelefonos.Item(nGXsfl_74_idx));
                }
             }
          }
@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0175( )
       {
          nGXsfl_75_idx = 0;
-         while ( nGXsfl_75_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_TOTRetencPerceps>)bcFacturaElectronica.gxTpr_Totretencperceps).Count )
+         while ( nGXsfl_75_idx < bcFacturaElectronica.gxTpr_Totretencperceps.Count )
          {
             ReadRow0175( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -263,12 +263,12 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow75(((SdtFacturaElectronica_TOTRetencPerceps)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Totretencperceps).Item(nGXsfl_75_idx)));
+            KeyVarsToRow75((SdtFacturaElectronica_TOTRetencPerceps)bcFacturaElectronica.gxTpr_Totretencperceps.Item(nGXsfl_75_idx));
          }
          if ( AnyError == 0 )
          {
             nGXsfl_75_idx = 0;
-            while ( nGXsfl_75_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_TOTRetencPerceps>)bcFacturaElectronica.gxTpr_Totretencperceps).Count )
+            while ( nGXsfl_75_idx < bcFacturaElectronica.gxTpr_Totretencperceps.Count )
             {
                ReadRow0175( ) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -284,14 +284,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_TOTRetencPerceps>)bcFacturaElectronica.gxTpr_Totretencperceps).RemoveElement(nGXsfl_75_idx);
+                  bcFacturaElectronica.gxTpr_Totretencperceps.RemoveElement(nGXsfl_75_idx);
                   nGXsfl_75_idx = (short)(nGXsfl_75_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0175( ) ;
-                  VarsToRow75(((SdtFacturaElectronica_TOTRetencPerceps)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Totretencperceps).Item(nGXsfl_75_idx)));
+                  VarsToRow75((SdtFacturaElectronica_TOTRetencPerceps)bcFacturaElectronica.gxTpr_Totretencperceps.Item(nGXsfl_75_idx));
                }
             }
          }
@@ -304,7 +304,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0176( )
       {
          nGXsfl_76_idx = 0;
-         while ( nGXsfl_76_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_Detalle>)bcFacturaElectronica.gxTpr_Detalle).Count )
+         while ( nGXsfl_76_idx < bcFacturaElectronica.gxTpr_Detalle.Count )
          {
             ReadRow0176( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -340,12 +340,12 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow76(((SdtFacturaElectronica_Detalle)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Detalle).Item(nGXsfl_76_idx)));
+            KeyVarsToRow76((SdtFacturaElectronica_Detalle)bcFacturaElectronica.gxTpr_Detalle.Item(nGXsfl_76_idx));
          }
          if ( AnyError == 0 )
          {
             nGXsfl_76_idx = 0;
-            while ( nGXsfl_76_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_Detalle>)bcFacturaElectronica.gxTpr_Detalle).Count )
+            while ( nGXsfl_76_idx < bcFacturaElectronica.gxTpr_Detalle.Count )
             {
                ReadRow0176( ) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -361,14 +361,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_Detalle>)bcFacturaElectronica.gxTpr_Detalle).RemoveElement(nGXsfl_76_idx);
+                  bcFacturaElectronica.gxTpr_Detalle.RemoveElement(nGXsfl_76_idx);
                   nGXsfl_76_idx = (short)(nGXsfl_76_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0176( ) ;
-                  VarsToRow76(((SdtFacturaElectronica_Detalle)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Detalle).Item(nGXsfl_76_idx)));
+                  VarsToRow76((SdtFacturaElectronica_Detalle)bcFacturaElectronica.gxTpr_Detalle.Item(nGXsfl_76_idx));
                }
             }
          }
@@ -381,7 +381,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0181( )
       {
          nGXsfl_81_idx = 0;
-         while ( nGXsfl_81_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_SubTotalInfo>)bcFacturaElectronica.gxTpr_Subtotalinfo).Count )
+         while ( nGXsfl_81_idx < bcFacturaElectronica.gxTpr_Subtotalinfo.Count )
          {
             ReadRow0181( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -417,12 +417,12 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow81(((SdtFacturaElectronica_SubTotalInfo)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Subtotalinfo).Item(nGXsfl_81_idx)));
+            KeyVarsToRow81((SdtFacturaElectronica_SubTotalInfo)bcFacturaElectronica.gxTpr_Subtotalinfo.Item(nGXsfl_81_idx));
          }
          if ( AnyError == 0 )
          {
             nGXsfl_81_idx = 0;
-            while ( nGXsfl_81_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_SubTotalInfo>)bcFacturaElectronica.gxTpr_Subtotalinfo).Count )
+            while ( nGXsfl_81_idx < bcFacturaElectronica.gxTpr_Subtotalinfo.Count )
             {
                ReadRow0181( ) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -438,14 +438,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_SubTotalInfo>)bcFacturaElectronica.gxTpr_Subtotalinfo).RemoveElement(nGXsfl_81_idx);
+                  bcFacturaElectronica.gxTpr_Subtotalinfo.RemoveElement(nGXsfl_81_idx);
                   nGXsfl_81_idx = (short)(nGXsfl_81_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0181( ) ;
-                  VarsToRow81(((SdtFacturaElectronica_SubTotalInfo)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Subtotalinfo).Item(nGXsfl_81_idx)));
+                  VarsToRow81((SdtFacturaElectronica_SubTotalInfo)bcFacturaElectronica.gxTpr_Subtotalinfo.Item(nGXsfl_81_idx));
                }
             }
          }
@@ -458,7 +458,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0182( )
       {
          nGXsfl_82_idx = 0;
-         while ( nGXsfl_82_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_DscRcgGlobal>)bcFacturaElectronica.gxTpr_Dscrcgglobal).Count )
+         while ( nGXsfl_82_idx < bcFacturaElectronica.gxTpr_Dscrcgglobal.Count )
          {
             ReadRow0182( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -494,12 +494,12 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow82(((SdtFacturaElectronica_DscRcgGlobal)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Dscrcgglobal).Item(nGXsfl_82_idx)));
+            KeyVarsToRow82((SdtFacturaElectronica_DscRcgGlobal)bcFacturaElectronica.gxTpr_Dscrcgglobal.Item(nGXsfl_82_idx));
          }
          if ( AnyError == 0 )
          {
             nGXsfl_82_idx = 0;
-            while ( nGXsfl_82_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_DscRcgGlobal>)bcFacturaElectronica.gxTpr_Dscrcgglobal).Count )
+            while ( nGXsfl_82_idx < bcFacturaElectronica.gxTpr_Dscrcgglobal.Count )
             {
                ReadRow0182( ) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -515,14 +515,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_DscRcgGlobal>)bcFacturaElectronica.gxTpr_Dscrcgglobal).RemoveElement(nGXsfl_82_idx);
+                  bcFacturaElectronica.gxTpr_Dscrcgglobal.RemoveElement(nGXsfl_82_idx);
                   nGXsfl_82_idx = (short)(nGXsfl_82_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0182( ) ;
-                  VarsToRow82(((SdtFacturaElectronica_DscRcgGlobal)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Dscrcgglobal).Item(nGXsfl_82_idx)));
+                  VarsToRow82((SdtFacturaElectronica_DscRcgGlobal)bcFacturaElectronica.gxTpr_Dscrcgglobal.Item(nGXsfl_82_idx));
                }
             }
          }
@@ -535,7 +535,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0183( )
       {
          nGXsfl_83_idx = 0;
-         while ( nGXsfl_83_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_MediosPago>)bcFacturaElectronica.gxTpr_Mediospago).Count )
+         while ( nGXsfl_83_idx < bcFacturaElectronica.gxTpr_Mediospago.Count )
          {
             ReadRow0183( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -571,12 +571,12 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow83(((SdtFacturaElectronica_MediosPago)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Mediospago).Item(nGXsfl_83_idx)));
+            KeyVarsToRow83((SdtFacturaElectronica_MediosPago)bcFacturaElectronica.gxTpr_Mediospago.Item(nGXsfl_83_idx));
          }
          if ( AnyError == 0 )
          {
             nGXsfl_83_idx = 0;
-            while ( nGXsfl_83_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_MediosPago>)bcFacturaElectronica.gxTpr_Mediospago).Count )
+            while ( nGXsfl_83_idx < bcFacturaElectronica.gxTpr_Mediospago.Count )
             {
                ReadRow0183( ) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -592,14 +592,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_MediosPago>)bcFacturaElectronica.gxTpr_Mediospago).RemoveElement(nGXsfl_83_idx);
+                  bcFacturaElectronica.gxTpr_Mediospago.RemoveElement(nGXsfl_83_idx);
                   nGXsfl_83_idx = (short)(nGXsfl_83_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0183( ) ;
-                  VarsToRow83(((SdtFacturaElectronica_MediosPago)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Mediospago).Item(nGXsfl_83_idx)));
+                  VarsToRow83((SdtFacturaElectronica_MediosPago)bcFacturaElectronica.gxTpr_Mediospago.Item(nGXsfl_83_idx));
                }
             }
          }
@@ -612,7 +612,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0184( )
       {
          nGXsfl_84_idx = 0;
-         while ( nGXsfl_84_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_Referencia>)bcFacturaElectronica.gxTpr_Referencia).Count )
+         while ( nGXsfl_84_idx < bcFacturaElectronica.gxTpr_Referencia.Count )
          {
             ReadRow0184( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -648,12 +648,12 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow84(((SdtFacturaElectronica_Referencia)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Referencia).Item(nGXsfl_84_idx)));
+            KeyVarsToRow84((SdtFacturaElectronica_Referencia)bcFacturaElectronica.gxTpr_Referencia.Item(nGXsfl_84_idx));
          }
          if ( AnyError == 0 )
          {
             nGXsfl_84_idx = 0;
-            while ( nGXsfl_84_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_Referencia>)bcFacturaElectronica.gxTpr_Referencia).Count )
+            while ( nGXsfl_84_idx < bcFacturaElectronica.gxTpr_Referencia.Count )
             {
                ReadRow0184( ) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -669,14 +669,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_Referencia>)bcFacturaElectronica.gxTpr_Referencia).RemoveElement(nGXsfl_84_idx);
+                  bcFacturaElectronica.gxTpr_Referencia.RemoveElement(nGXsfl_84_idx);
                   nGXsfl_84_idx = (short)(nGXsfl_84_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0184( ) ;
-                  VarsToRow84(((SdtFacturaElectronica_Referencia)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Referencia).Item(nGXsfl_84_idx)));
+                  VarsToRow84((SdtFacturaElectronica_Referencia)bcFacturaElectronica.gxTpr_Referencia.Item(nGXsfl_84_idx));
                }
             }
          }
@@ -689,7 +689,7 @@ namespace GeneXus.Programs {
       protected void ProcessNestedLevel0185( )
       {
          nGXsfl_85_idx = 0;
-         while ( nGXsfl_85_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_MotivoDeRechazo>)bcFacturaElectronica.gxTpr_Motivoderechazo).Count )
+         while ( nGXsfl_85_idx < bcFacturaElectronica.gxTpr_Motivoderechazo.Count )
          {
             ReadRow0185( ) ;
             if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -725,12 +725,12 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            KeyVarsToRow85(((SdtFacturaElectronica_MotivoDeRechazo)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Motivoderechazo).Item(nGXsfl_85_idx)));
+            KeyVarsToRow85((SdtFacturaElectronica_MotivoDeRechazo)bcFacturaElectronica.gxTpr_Motivoderechazo.Item(nGXsfl_85_idx));
          }
          if ( AnyError == 0 )
          {
             nGXsfl_85_idx = 0;
-            while ( nGXsfl_85_idx < ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_MotivoDeRechazo>)bcFacturaElectronica.gxTpr_Motivoderechazo).Count )
+            while ( nGXsfl_85_idx < bcFacturaElectronica.gxTpr_Motivoderechazo.Count )
             {
                ReadRow0185( ) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_mode)) )
@@ -746,14 +746,14 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  ((global::GeneXus.Utils.GxSimpleCollection<SdtFacturaElectronica_MotivoDeRechazo>)bcFacturaElectronica.gxTpr_Motivoderechazo).RemoveElement(nGXsfl_85_idx);
+                  bcFacturaElectronica.gxTpr_Motivoderechazo.RemoveElement(nGXsfl_85_idx);
                   nGXsfl_85_idx = (short)(nGXsfl_85_idx-1);
                }
                else
                {
                   Gx_mode = "UPD";
                   getByPrimaryKey0185( ) ;
-                  VarsToRow85(((SdtFacturaElectronica_MotivoDeRechazo)((global::GeneXus.Utils.GxSimpleCollection)bcFacturaElectronica.gxTpr_Motivoderechazo).Item(nGXsfl_85_idx)));
+                  VarsToRow85((SdtFacturaElectronica_MotivoDeRechazo)bcFacturaElectronica.gxTpr_Motivoderechazo.Item(nGXsfl_85_idx));
                }
             }
          }

@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
                }
                if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
                {
-                  bcFacturaElectronica.gxTpr_Motivoderechazoee.RemoveElement((int)(nGXsfl_86_idx));
+                  bcFacturaElectronica.gxTpr_Motivoderechazoee.RemoveElement(nGXsfl_86_idx);
                   nGXsfl_86_idx = (short)(nGXsfl_86_idx-1);
                }
                else

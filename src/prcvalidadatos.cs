@@ -235,7 +235,7 @@ namespace GeneXus.Programs {
 				n47FETOTMntIVAOtra = P001A2_n47FETOTMntIVAOtra[0];
 				A519FEIDDOCIndCobPropia = P001A2_A519FEIDDOCIndCobPropia[0];
 				n519FEIDDOCIndCobPropia = P001A2_n519FEIDDOCIndCobPropia[0];
-				AV34FEIDDOCTipoCfe = (short)(A4FEIDDocTipoCFE);
+				AV34FEIDDOCTipoCfe = A4FEIDDocTipoCFE;
 				if ( ( A4FEIDDocTipoCFE != 101 ) && ( A4FEIDDocTipoCFE != 102 ) && ( A4FEIDDocTipoCFE != 103 ) && ( A4FEIDDocTipoCFE != 111 ) && ( A4FEIDDocTipoCFE != 112 ) && ( A4FEIDDocTipoCFE != 113 ) && ( A4FEIDDocTipoCFE != 121 ) && ( A4FEIDDocTipoCFE != 122 ) && ( A4FEIDDocTipoCFE != 123 ) && ( A4FEIDDocTipoCFE != 124 ) && ( A4FEIDDocTipoCFE != 131 ) && ( A4FEIDDocTipoCFE != 132 ) && ( A4FEIDDocTipoCFE != 133 ) && ( A4FEIDDocTipoCFE != 141 ) && ( A4FEIDDocTipoCFE != 142 ) && ( A4FEIDDocTipoCFE != 143 ) && ( A4FEIDDocTipoCFE != 151 ) && ( A4FEIDDocTipoCFE != 152 ) && ( A4FEIDDocTipoCFE != 153 ) && ( A4FEIDDocTipoCFE != 181 ) && ( A4FEIDDocTipoCFE != 182 ) && ( A4FEIDDocTipoCFE != 201 ) && ( A4FEIDDocTipoCFE != 202 ) && ( A4FEIDDocTipoCFE != 203 ) && ( A4FEIDDocTipoCFE != 211 ) && ( A4FEIDDocTipoCFE != 212 ) && ( A4FEIDDocTipoCFE != 213 ) && ( A4FEIDDocTipoCFE != 221 ) && ( A4FEIDDocTipoCFE != 222 ) && ( A4FEIDDocTipoCFE != 223 ) && ( A4FEIDDocTipoCFE != 224 ) && ( A4FEIDDocTipoCFE != 231 ) && ( A4FEIDDocTipoCFE != 232 ) && ( A4FEIDDocTipoCFE != 233 ) && ( A4FEIDDocTipoCFE != 241 ) && ( A4FEIDDocTipoCFE != 242 ) && ( A4FEIDDocTipoCFE != 243 ) && ( A4FEIDDocTipoCFE != 251 ) && ( A4FEIDDocTipoCFE != 252 ) && ( A4FEIDDocTipoCFE != 253 ) && ( A4FEIDDocTipoCFE != 281 ) && ( A4FEIDDocTipoCFE != 282 ) )
 				{
 					AV10error = true;

@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
       {
          IGxSilentTrn obj ;
          obj = getTransaction();
-         obj.LoadKey(new Object[] {(long)AV1EmpresaId,(DateTime)AV2FEFechaAlta,(long)AV3FECabId});
+         obj.LoadKey(new Object[] {AV1EmpresaId,AV2FEFechaAlta,AV3FECabId});
          return  ;
       }
 
