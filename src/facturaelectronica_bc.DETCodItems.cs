@@ -12,7 +12,7 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
-	public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn
+	public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 	{
 		#region Settings
 

@@ -8,7 +8,7 @@ using GeneXus.Programs;
 
 namespace GeneXus.Programs
 {
-    public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, GeneXus.Utils.IGxSilentTrn
+    public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn
     {
         protected void ZM0182(short GX_JID)
         {

@@ -12,7 +12,7 @@ using GeneXus.Programs;
 using System.Diagnostics;
 using System.Security;
 namespace GeneXus.Programs {
-   public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn
+   public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
    {
       public void VarsToRow84( SdtFacturaElectronica_Referencia obj84 )
       {
@@ -642,7 +642,7 @@ namespace GeneXus.Programs {
          return 1 ;
       }
 
-      public GeneXus.Application.msglist GetMessages( )
+      public msglist GetMessages( )
       {
          return LclMsgLst ;
       }
@@ -659,7 +659,7 @@ namespace GeneXus.Programs {
          bcFacturaElectronica.gxTpr_Mode = Gx_mode;
       }
 
-      public void SetSDT( GeneXus.Utils.GxSilentTrnSdt sdt ,
+      public void SetSDT( GxSilentTrnSdt sdt ,
                           short sdtToBc )
       {
          if ( sdt != bcFacturaElectronica )

@@ -2,7 +2,7 @@ using System;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-   public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, GeneXus.Utils.IGxSilentTrn
+   public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn
    {
       protected void ZM0181( short GX_JID )
       {

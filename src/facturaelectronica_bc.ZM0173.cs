@@ -4,7 +4,7 @@ using GeneXus.Http;
 
 namespace GeneXus.Programs
 {
-   public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, GeneXus.Utils.IGxSilentTrn
+   public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
    {
       protected void ZM0173( short GX_JID )
       {
