@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
 
 		protected void GetKey0177( )
 		{
-			/* Using cursor BC000158 */
+			/* Using cursor BC000160 */
 			pr_default.execute(58, new Object[] {A1EmpresaId, A2FEFechaAlta, A3FECabId, A56DETNroLinDet, A165DETCodItemId});
 			if ( (pr_default.getStatus(58) != 101) )
 			{
