@@ -114,6 +114,9 @@ namespace GeneXus.Programs {
 			new prcgetparm(context ).execute( "REDONDEOTOTMNTNETOIVATASABASICA", out  GXt_char1) ;
 			AV41redFETotMntNetoIvaTasaBasica = NumberUtil.Val( GXt_char1, ".");
 			GXt_char1 = "";
+			new prcgetparm(context ).execute( "REDONDEOTOTMNTNETOIVAOTRA", out  GXt_char1) ;
+			AV48redFETotMntNetoIVAOtra = NumberUtil.Val( GXt_char1, ".");
+			GXt_char1 = "";
 			new prcgetparm(context ).execute( "REDONDEOMNTNOGRV", out  GXt_char1) ;
 			AV43redFETotMntNoGrv = NumberUtil.Val( GXt_char1, ".");
 			GXt_char1 = "";
@@ -790,7 +793,7 @@ namespace GeneXus.Programs {
 					AV47FETOTMntNetoIVAOtra = (decimal)(NumberUtil.Round( AV47FETOTMntNetoIVAOtra, 2));
 					if ( A11FEIDDocMntBruto == 1 )
 					{
-						AV47FETOTMntNetoIVAOtra = (decimal)(AV47FETOTMntNetoIVAOtra/ (decimal)((100+A43FETOTIVATasaMin)/ (decimal)(100)));
+						AV47FETOTMntNetoIVAOtra = (decimal)(AV47FETOTMntNetoIVAOtra/ (decimal)((100+A44FETOTIVATasaBasica)/ (decimal)(100)));
 						AV47FETOTMntNetoIVAOtra = (decimal)(NumberUtil.Round( AV47FETOTMntNetoIVAOtra, 2));
 					}
 					if ( ! ( ( AV47FETOTMntNetoIVAOtra - AV48redFETotMntNetoIVAOtra <= A42FETOTMntNetoIVAOtra ) && ( A42FETOTMntNetoIVAOtra <= AV47FETOTMntNetoIVAOtra + AV48redFETotMntNetoIVAOtra ) ) )

@@ -126,6 +126,20 @@ namespace ProcesarTablaDeComprobantesFirmados.Tests
 		}
 
 		[Fact]
+		public void ChecksTheOtherRateNetOfGrossAmountsWithTheBasicRateAndItsRoundingTolerance()
+		{
+			Database.Run("UPDATE DBFEDET SET DETPrecioUnitario = 61, DETMontoItem = 122 WHERE EmpresaId = 31 AND DETNroLinDet = 1;" +
+				"UPDATE DBFEDET SET DETPrecioUnitario = 11, DETMontoItem = 11 WHERE EmpresaId = 31 AND DETNroLinDet = 2;" +
+				"INSERT INTO DBFEDET (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETIndFact, DETCantidad, DETPrecioUnitario, DETMontoItem) VALUES (31, '2026-03-03', 1, 3, 4, 1, 122, 122)");
+			Cab("FEIDDocMntBruto = 1, FETOTMntNetoIVAOtra = 100, FETOTMntIVAOtra = 22, FETOTMntTotal = 255, FETOTMntPagar = 265");
+			Assert.Equal("OK", Validate());
+			Cab("FETOTMntNetoIVAOtra = 100.01, FETOTMntTotal = 255.01, FETOTMntPagar = 265.01");
+			Assert.StartsWith("FETOTMntNetoIVAOtra = ", Validate());
+			Parametro("REDONDEOTOTMNTNETOIVAOTRA", "0.01");
+			Assert.Equal("OK", Validate());
+		}
+
+		[Fact]
 		public void ChecksRetentionsAgainstTheDetailLinesRetentions()
 		{
 			Database.Run("UPDATE FEDetalleDETRetencPerceps SET DETValRetPerc = 9.99 WHERE EmpresaId = 31");
